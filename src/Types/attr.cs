@@ -5,9 +5,6 @@ namespace DeviceDriver.Types
     using global::System.Runtime.CompilerServices;
     using global::System.Xml;
 
-    using global::CWBaseDefinitions;
-    using global::DeviceDriverAccess;
-    using global::Instrument;
     using global::Types;
 
     #region ATTR

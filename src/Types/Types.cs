@@ -1,0 +1,272 @@
+// Enumerations, interfaces and delegates of namespace Types that the driver code names.
+// Renamed synonyms are members of equal value, one line each.
+namespace Types
+{
+    public enum eOnOfflineIdx
+    {
+        offline = 0,
+        Offline = 0,
+        isOffline = 0,
+        online = 1,
+        Online = 1,
+        isOnline = 1,
+        OffLineIdx = 1,
+    }
+
+    /// <summary>
+    /// The name written when a handling condition holds is 3, the name of its else branch is 1.
+    /// </summary>
+    public enum eHandling
+    {
+        ALL = 1,
+        ReadPermitted = 1,
+        RO = 1,
+        handlingNormal = 1,
+        attrHandlingWrite = 1,
+        ReadWrite = 1,
+        idxAttributeFollow = 1,
+        handling_Display = 1,
+        edit = 1,
+        HANDLING_READ_WRITE = 1,
+        free = 1,
+        eReadWrite = 1,
+        handlingIsUse = 1,
+        HND_ENABLED = 1,
+        eNOT_ENABLE = 1,
+        readWrite = 1,
+        cREAD_WRITE = 1,
+        write = 1,
+        ACTIVE = 1,
+
+        DISABLED = 3,
+        ReadRestricted = 3,
+        RW = 3,
+        handlingOFF = 3,
+        attrHandlingRead = 3,
+        ReadOnly = 3,
+        idxAttributeBlockDown = 3,
+        handling_Operator = 3,
+        view = 3,
+        HANDLING_READ_ONLY = 3,
+        protected_ = 3,
+        eReadonly = 3,
+        notManageable = 3,
+        HND_DENY_COMMAND = 3,
+        eOPR = 3,
+        unvisible = 3,
+        cREAD = 3,
+        cREAD_ONLY = 3,
+        disable = 3,
+        LOCKED = 3,
+    }
+
+    /// <summary>
+    /// Attribute flags. Every name cleared right after a computation is Dirty (4).
+    /// </summary>
+    [System.Flags]
+    public enum tAttributeFlags : uint
+    {
+        Constant = 0x01,
+        Observed = 0x02,
+        observed = 0x02,
+        Dirty = 0x04,
+        dirty = 0x04,
+        flComputationCode = 0x04,
+        cSET_BY_RUNTIME = 0x04,
+        flag_calculationRequest = 0x04,
+        FLAG_CHANGED = 0x04,
+        attrFlag_SetByDevice = 0x04,
+        AF_DATETIME = 0x04,
+        currentAttributeChanged = 0x04,
+        flgNotCalced = 0x04,
+        attrFlag_MODIFIED_BY_USER = 0x04,
+        Invalid = 0x04,
+        flgAttrIsInvalid = 0x04,
+        FLAG_SUBSTITUTE = 0x04,
+        FlagMultState2 = 0x04,
+        ATTROBS_FLAG_ENUMS_CHANGED = 0x04,
+        ConditionalSetting = 0x04,
+        AF_CYCLIC_MASK = 0x04,
+        AF_HANDLING = 0x04,
+        AttrObserversHaveBeenHandled = 0x04,
+        attrNeedCompute = 0x04,
+        attrFlagDirtyDevice = 0x04,
+        NeedsCheck = 0x04,
+        isDDS_Cache_Modified = 0x04,
+        Valid = 0x04,
+        Flags = 0x04,
+        ATTR_RUNNING_CALCULATION = 0x04,
+        attrFlgMsk_probablyInvalid = 0x04,
+        ItemsComputedWithDependents = 0x04,
+        ATTRIBUTE_MUST_RECOMPUTE = 0x04,
+        flag_invalidated_orange = 0x04,
+        Local = 0x04,
+        ATTRIBUTE_FLAGS_TRANSIT = 0x04,
+        cAccActor = 0x04,
+        QueuePending = 0x08,
+        Consistant = 0x10,
+        attrIsvalidGood = 0x20,
+        cValidFlag = 0x20,
+        isValueAttr = 0x40,
+        isCyclic = 0x80,
+        MAX = 0xFF,
+    }
+
+    public enum AttributeFlags : uint
+    {
+        VALUE_IS_OBSOLETE = 0x04,
+    }
+
+    public enum eAttrFlags : uint
+    {
+        needs_poll = 0x04,
+    }
+
+    /// <summary>
+    /// Parameter flags. They share one value space with tAttributeFlags, above its MAX.
+    /// </summary>
+    [System.Flags]
+    public enum tParamFlags : uint
+    {
+        none = 0,
+        MIN = 0x00000100,
+        busy = 0x00000100,
+        readbackBusy = 0x00000200,
+        refresh_from_device_MenuOffl = 0x00000400,
+        refresh_from_device_MenuOnll = 0x00000800,
+        ODMarkedForUpdate = 0x00001000,
+        writeOnly = 0x00002000,
+        toDevice = 0x00004000,
+        toEditFlags = 0x00008000,
+        fromDevice = 0x00010000,
+        forgetCyclicValue = 0x00020000,
+        unrelateDependend = 0x00040000,
+        forgetValue = 0x00080000,
+        forgetValue_DataIncons = 0x00100000,
+        toFile = 0x00200000,
+        itemsLoaded = 0x00400000,
+        isStructLocalVariable = 0x00800000,
+        overrefreshed = 0x02000000,
+        canBeHandledManually = 0x04000000,
+        cClosingBrace = 0x08000000,
+        cParamUpdate = 0x10000000,
+        cParamValInvalid = 0x20000000,
+        cParamValid = 0x40000000,
+    }
+
+    /// <summary>
+    /// Flags of the items of a list value. All names mark an item as available.
+    /// </summary>
+    [System.Flags]
+    public enum tListItemFlags
+    {
+        NONE = 0,
+        attrListFlg_itemIsPresent = 1,
+        Obsolete = 1,
+        LIST_ITEM_AVAILABLE = 1,
+        lif_invisible = 1,
+        LIST_ITEM_FLAGS_SUGGESTED = 1,
+        Flag_IsLabelValid = 1,
+        flItemsQualifiers = 1,
+        valid = 1,
+    }
+
+    public enum eMethodExecStatus
+    {
+        Success = 0,
+        Aborted = 1,
+    }
+
+    public enum eChangeScopeStatus
+    {
+        OK = 0,
+        unknownParameter = 1,
+        Aborted = 2,
+    }
+
+    public enum eMenuItemQualifier
+    {
+        Label,
+        Menu,
+        Dialog,
+    }
+
+    /// <summary>
+    /// Kind of a parameter's value (its value class).
+    /// </summary>
+    public enum tParamType
+    {
+        UnsignedInteger1,
+        UnsignedInteger2,
+        UnsignedInteger3,
+        UnsignedInteger4,
+        SignedInteger1,
+        SignedInteger2,
+        SignedInteger3,
+        SignedInteger4,
+        Enum1,
+        Enum2,
+        BitEnum1,
+        BitEnum2,
+        Boolean,
+        Real4,
+        Real8,
+        String,
+        Date,
+        DateTime,
+        Duration,
+        Time,
+        TimeValue,
+    }
+
+    public interface IAttributeValueBase
+    {
+    }
+
+    public interface IAttrValueSingleValueBase : IAttributeValueBase
+    {
+        object GetValueAnyType();
+        string GetValueString();
+    }
+
+    public interface IParamValue : IAttributeValueBase
+    {
+        byte[] GetValueBytes();
+        void SetValueBytes(byte[] bytes, ref int offset);
+        string GetValueString();
+    }
+
+    public interface IParamValueString : IParamValue
+    {
+        object GetValue();
+    }
+
+    public interface IParamValueStringBit : IParamValueString
+    {
+    }
+
+    public interface IParamValueStringOctet : IParamValueString
+    {
+    }
+
+    public interface IAttrValueEnumList : IAttributeValueBase
+    {
+    }
+
+    public interface IAttrValueStdEnum : IAttrValueSingleValueBase
+    {
+    }
+
+    public interface IAttrValueEnum1 : IAttrValueStdEnum
+    {
+        byte GetValue();
+    }
+
+    public delegate void tObserverCallBack(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx status);
+
+    public delegate void tMethodExecCallBack(eMethodExecStatus status);
+
+    public delegate void tSetValueCallBack(eMethodExecStatus status);
+
+    public delegate void tChangeScopeCallback(eChangeScopeStatus status);
+}
