@@ -106,8 +106,8 @@ namespace Types
         QueuePending = 0x08,
         Consistant = 0x10,
         attrIsvalidGood = 0x20,
-        cValidFlag = 0x20,
         isValueAttr = 0x40,
+        cValidFlag = 0x40,
         isCyclic = 0x80,
         MAX = 0xFF,
     }
