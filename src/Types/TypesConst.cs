@@ -1,13 +1,9 @@
-// Delegates, constant holders and mode enumerations of namespace DeviceDriver.Types that the
+// Constant holders and mode enumerations of namespace DeviceDriver.Types that the
 // driver code names.
 using global::Types;
 
 namespace DeviceDriver.Types
 {
-    public delegate void tStartCompute(global::DeviceDriver.AttributeComputation.CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx);
-
-    public delegate void tUnitRelationCondCompute(global::DeviceDriver.AttributeComputation.CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit);
-
     internal struct RefreshMode
     {
         internal const int RefreshDD = 1;
