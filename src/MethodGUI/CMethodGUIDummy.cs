@@ -1,0 +1,7 @@
+// The method GUI of a thread without GUI access: it shows nothing and never waits.
+namespace MethodGUIBase
+{
+  public class CMethodGUIDummy : CMethodGUIBase
+  {
+  }
+}
