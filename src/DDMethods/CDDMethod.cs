@@ -306,7 +306,9 @@ namespace DeviceDriver.DDMethods
       }
       public bool WaitGetReceivedData(int timeOutMsec, out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags, out int Attr, out global::Types.eOnOfflineIdx Status)
       {
-        bool t = ! _ReceivedEvent.WaitOne(timeOutMsec, false);
+        bool t = false;
+        while (_receivedCallbacks.Count == 0 && !t)
+          t = ! _ReceivedEvent.WaitOne(timeOutMsec, false);
         if (!t)
         {
           lock (_receivedCallbacks.SyncRoot)
