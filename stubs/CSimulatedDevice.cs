@@ -27,16 +27,14 @@ namespace Stubs
 
         public CSimulatedDevice()
         {
-            SetValue(eTLOIdx.TLOIdx___resource_block_2_0_PARAM10_MANUFAC_ID, 0x452B48, 4);
-            SetValue(eTLOIdx.TLOIdx___resource_block_2_0_PARAM11_DEV_TYPE, 0x1061, 2);
-            SetValue(eTLOIdx.TLOIdx___resource_block_2_0_PARAM12_DEV_REV, 1, 1);
+            SetBytes(eTLOIdx.TLOIdx___resource_block_2_0_PARAM10_MANUFAC_ID, Number(0x452B48, 4));
+            SetBytes(eTLOIdx.TLOIdx___resource_block_2_0_PARAM11_DEV_TYPE, Number(0x1061, 2));
+            SetBytes(eTLOIdx.TLOIdx___resource_block_2_0_PARAM12_DEV_REV, Number(1, 1));
         }
 
-        /// <summary>Sets a value on the device itself, big-endian in the given size.</summary>
-        public void SetValue(short tloId, long value, int size)
+        /// <summary>Sets a parameter's bytes on the device itself, behind the driver.</summary>
+        public void SetBytes(short tloId, byte[] data)
         {
-            byte[] data = new byte[size];
-            for (int i = size - 1; i >= 0; i--, value >>= 8) data[i] = (byte)value;
             lock (m_Values) m_Values[tloId] = data;
         }
 
@@ -80,10 +78,17 @@ namespace Stubs
                     long code = ToNumber(data);
                     byte[] privateCode = GetBytes(eTLOIdx.TLOIdx_DISPLAYTB_0_PARAM16_HMIPRIVATECODE);
                     long locking = code == 4685 ? 61956 : (privateCode != null && code == ToNumber(privateCode)) ? 61955 : 61954;
-                    SetValue(eTLOIdx.TLOIdx_DISPLAYTB_0_PARAM15_HMISTATELOCKING, locking, 2);
+                    m_Values[eTLOIdx.TLOIdx_DISPLAYTB_0_PARAM15_HMISTATELOCKING] = Number(locking, 2);
                 }
                 return 0;
             }
+        }
+
+        private static byte[] Number(long value, int size)
+        {
+            byte[] data = new byte[size];
+            for (int i = size - 1; i >= 0; i--, value >>= 8) data[i] = (byte)value;
+            return data;
         }
 
         private static long ToNumber(byte[] data)
