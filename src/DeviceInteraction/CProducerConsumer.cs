@@ -1,0 +1,402 @@
+// The device interaction: the parameter store of both datasets (one value object per parameter
+// and dataset, the parameter flags, the required counts) and the reports of value and status
+// changes to the attribute computation. The offline dataset has no device behind it: its values
+// are available once required or set. The online dataset is read from and written to the device
+// by a worker through CSDKModule; its requests wait in the device queue.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Text;
+using Types;
+using DeviceDriver.Types;
+using DeviceDriver.AttributeIdTable;
+using log4net;
+
+namespace DeviceDriver.DeviceInteraction
+{
+    /// <summary>
+    /// What the DD methods use of the device interaction.
+    /// </summary>
+    public interface IDeviceInteractionProdCons_ForDDMethods
+    {
+        IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx OnOffl);
+        tParamType DevParameterGetValueType(eParamIdx param);
+        string DevParameterGetName(eParamIdx param);
+        tParamFlags DevParameterGetFlags(eParamIdx param);
+        void DevParameterSetFlags(eParamIdx param, tParamFlags flags);
+        void DevParameterDelFlags(eParamIdx param, tParamFlags flags);
+        UInt32 DevParameterGetResponsecode(eParamIdx param);
+        Int16 DevParameterGetTLOId(eParamIdx param);
+        void Destroy(eParamIdx param, eOnOfflineIdx OnOffl);
+        void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback = null);
+        DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons { get; }
+    }
+
+    public class CProducerConsumer : IDeviceInteractionProdCons_ForDDMethods
+    {
+        private static readonly ILog log = LogManager.GetLogger(typeof(CProducerConsumer));
+        private static readonly Boolean isDebugEnabled = log.IsDebugEnabled;
+
+        private enum eDeviceRequest { Read, Write };
+
+        /// <summary>
+        /// Value class of a parameter, by the end of its eParamIdx name: the classes the attribute
+        /// computation and the DD methods cast the parameter to. A parameter with an enumeration
+        /// list (CAttrValueEnumList.eEnumeratorsFirstIdx) is otherwise CAttrValueEnum2, any other
+        /// CParamValueReal4.
+        /// </summary>
+        private static readonly string[,] ParamClasses =
+        {
+            { "_MODE_BLK1_TARGET", "BitEnum1" },
+            { "_MODE_BLK2_ACTUAL", "BitEnum1" },
+            { "_MODE_BLK3_PERMITTED", "BitEnum1" },
+            { "_MODE_BLK4_NORMAL", "BitEnum1" },
+            { "_BLOCK_ERR", "BitEnum2" },
+            { "___resource_block_2_0_PARAM17_FEATURES", "BitEnum2" },
+            { "_LOCAL0__DDC_IsInstantiate", "Enum1" },
+            { "___resource_block_2_0_PARAM34_WRITE_LOCK", "Enum1" },
+            { "_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE", "Enum1" },
+            { "___DDC_addons_0_LOCAL4___DDC__DATASETSTATE", "Enum1" },
+            { "_UNITS_INDEX", "Enum2" },
+            { "_DISPLAYTB_0_PARAM15_HMISTATELOCKING", "Enum2" },
+            { "_DISPLAYTB_0_PARAM14_HMIACCESSCODE", "UnsignedInteger2" },
+            { "_DISPLAYTB_0_PARAM16_HMIPRIVATECODE", "UnsignedInteger2" },
+            { "___resource_block_2_0_PARAM31_MAX_NOTIFY", "UnsignedInteger1" },
+            { "___resource_block_2_0_PARAM10_MANUFAC_ID", "UnsignedInteger4" },
+            { "_BLOCK_TAG", "String" },
+            { "___DDC_addons_0_LOCAL39___DDC__GetODMessage", "String" },
+        };
+
+        private static readonly string[] ParamClassOfParam = ClassifyParams();
+
+        private readonly CSDKModule m_SDKModule;
+        private DeviceDriver.AttributeComputation.CProducerConsumer m_AttributeComputationProdCons;
+
+        private readonly IParamValue[][] m_Values;
+        private readonly tParamFlags[] m_Flags;
+        private readonly int[][] m_Required;
+        private readonly UInt32[] m_Responsecode;
+
+        private readonly int m_RefreshMode = 0;
+        private readonly bool m_UpDownloadActive = false;
+
+        /// <summary>
+        /// Requests for the device (online dataset): kind, parameter, callback.
+        /// </summary>
+        private Queue m_DeviceQueue = new Queue();
+
+        public CProducerConsumer(CSDKModule SDKModule)
+        {
+            m_SDKModule = SDKModule;
+            int n = (int)eParamIdx.last_Param;
+            m_Values = new IParamValue[2][] { new IParamValue[n], new IParamValue[n] };
+            m_Flags = new tParamFlags[n];
+            m_Required = new int[2][] { new int[n], new int[n] };
+            m_Responsecode = new UInt32[n];
+            for (int i = 0; i < n; i++)
+            {
+                m_Values[(int)eOnOfflineIdx.offline][i] = NewValue(ParamClassOfParam[i]);
+                m_Values[(int)eOnOfflineIdx.online][i] = (IParamValue)((CAttributeValueBase)m_Values[(int)eOnOfflineIdx.offline][i]).Clone();
+                // no value is available yet in either dataset
+                m_Flags[i] = tParamFlags.busy | tParamFlags.readbackBusy;
+            }
+        }
+
+        private static string[] ClassifyParams()
+        {
+            HashSet<string> enumerated = new HashSet<string>();
+            foreach (string name in Enum.GetNames(typeof(CAttrValueEnumList.eEnumeratorsFirstIdx)))
+                if (name.EndsWith("_enumlist"))
+                    enumerated.Add("idxParam_" + name.Substring(0, name.Length - "_enumlist".Length));
+
+            string[] classes = new string[(int)eParamIdx.last_Param];
+            for (eParamIdx p = 0; p < eParamIdx.last_Param; p++)
+            {
+                string name = p.ToString();
+                classes[(int)p] = enumerated.Contains(name) ? "Enum2" : "Real4";
+                for (int i = 0; i < ParamClasses.GetLength(0); i++)
+                    if (name.EndsWith(ParamClasses[i, 0]))
+                    {
+                        classes[(int)p] = ParamClasses[i, 1];
+                        break;
+                    }
+            }
+            return classes;
+        }
+
+        private static IParamValue NewValue(string paramClass)
+        {
+            switch (paramClass)
+            {
+                case "BitEnum1": return new CAttrValueBitEnum1();
+                case "BitEnum2": return new CAttrValueBitEnum2();
+                case "Enum1": return new CAttrValueEnum1();
+                case "Enum2": return new CAttrValueEnum2();
+                case "UnsignedInteger1": return new CAttrValueUnsignedInteger1();
+                case "UnsignedInteger2": return new CAttrValueUnsignedInteger2();
+                case "UnsignedInteger4": return new CAttrValueUnsignedInteger4();
+                case "String": return new CParamValueString(32);
+                default: return new CParamValueReal4();
+            }
+        }
+
+        /// <summary>
+        /// The attribute computation this reports to; linked when it is started.
+        /// </summary>
+        public DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputationProdCons
+        {
+            get { return m_AttributeComputationProdCons; }
+            internal set { m_AttributeComputationProdCons = value; }
+        }
+
+        internal int RefreshMode
+        {
+            get { return m_RefreshMode; }
+        }
+
+        internal bool UpDownloadActive
+        {
+            get { return m_UpDownloadActive; }
+        }
+
+        /// <summary>
+        /// True when no device request waits or runs.
+        /// </summary>
+        internal bool IsThreadEmpty
+        {
+            get { return m_DeviceQueue.Count == 0; }
+        }
+
+        #region parameter store
+
+        public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            return m_Values[(int)OnOffl][(int)param];
+        }
+
+        public tParamType DevParameterGetValueType(eParamIdx param)
+        {
+            return (tParamType)Enum.Parse(typeof(tParamType), ParamClassOfParam[(int)param]);
+        }
+
+        public string DevParameterGetName(eParamIdx param)
+        {
+            return param.ToString();
+        }
+
+        public Int16 DevParameterGetTLOId(eParamIdx param)
+        {
+            return (Int16)(eTLOIdx.First_TLOIdx_variable + (int)param);
+        }
+
+        public UInt32 DevParameterGetResponsecode(eParamIdx param)
+        {
+            return m_Responsecode[(int)param];
+        }
+
+        public tParamFlags DevParameterGetFlags(eParamIdx param)
+        {
+            lock (m_Flags)
+            {
+                return m_Flags[(int)param];
+            }
+        }
+
+        public void DevParameterSetFlags(eParamIdx param, tParamFlags flags)
+        {
+            lock (m_Flags)
+            {
+                m_Flags[(int)param] |= flags;
+            }
+        }
+
+        public void DevParameterDelFlags(eParamIdx param, tParamFlags flags)
+        {
+            lock (m_Flags)
+            {
+                m_Flags[(int)param] &= ~flags;
+            }
+        }
+
+        internal eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx param)
+        {
+            return CAttributeIdTable.GetTLOAttributeId(DevParameterGetTLOId(param), 4);
+        }
+
+        internal eAttributeIdx DevParameterGetPostEditActionsIdx(eParamIdx param)
+        {
+            return CAttributeIdTable.GetTLOAttributeId(DevParameterGetTLOId(param), 5);
+        }
+
+        internal bool IsOverRefreshTimeAnyThread(eParamIdx param)
+        {
+            return false;
+        }
+
+        internal void TraceOut_ParamFlags(tParamFlags flags, eOnOfflineIdx OnOffl, ref StringBuilder builder)
+        {
+            builder.Append(flags.ToString());
+        }
+
+        internal void EmitError(string text)
+        {
+            log.Error(text);
+        }
+        #endregion
+
+        #region requests
+
+        /// <summary>
+        /// A parameter is needed by an observed attribute (counted per dataset). Offline it is
+        /// available from then on; online it is read from the device.
+        /// </summary>
+        internal void AddRequired(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            int count;
+            lock (m_Required)
+            {
+                count = ++m_Required[(int)OnOffl][(int)param];
+            }
+            if (count == 1)
+            {
+                if (OnOffl == eOnOfflineIdx.offline)
+                {
+                    if (MakeAvailable(param, OnOffl))
+                        ReportValue(param, OnOffl);
+                }
+                else
+                    EnqueueDeviceRequest(eDeviceRequest.Read, param, null);
+            }
+        }
+
+        internal void DelRequired(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            lock (m_Required)
+            {
+                m_Required[(int)OnOffl][(int)param]--;
+            }
+        }
+
+        /// <summary>
+        /// Sets a parameter's value. Offline the value object takes it at once and the attribute
+        /// computation is told; online it is written to the device.
+        /// </summary>
+        public void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback = null)
+        {
+            if (isDebugEnabled) log.Debug("SetValue(" + param + ", " + OnOffl + ", " + value + ")");
+            if (OnOffl == eOnOfflineIdx.offline)
+            {
+                AssignValue(m_Values[(int)OnOffl][(int)param], value);
+                MakeAvailable(param, OnOffl);
+                ReportValue(param, OnOffl);
+                if (callback != null)
+                    callback(eMethodExecStatus.Success);
+            }
+            else
+            {
+                lock (m_DeviceQueue.SyncRoot)
+                {
+                    m_DeviceQueue.Enqueue(eDeviceRequest.Write);
+                    m_DeviceQueue.Enqueue(param);
+                    m_DeviceQueue.Enqueue(value);
+                    m_DeviceQueue.Enqueue(callback);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Throws away a value so that it is read again. The offline dataset has nothing to read
+        /// from and keeps its value.
+        /// </summary>
+        public void Destroy(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            if (isDebugEnabled) log.Debug("Destroy(" + param + ", " + OnOffl + ")");
+            if (OnOffl == eOnOfflineIdx.online)
+                EnqueueDeviceRequest(eDeviceRequest.Read, param, null);
+        }
+
+        /// <summary>
+        /// Asks for the parameter to be read again; the offline dataset has nothing to read from.
+        /// </summary>
+        internal void DevParameterUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            if (OnOffl == eOnOfflineIdx.online)
+                EnqueueDeviceRequest(eDeviceRequest.Read, param, null);
+        }
+
+        /// <summary>
+        /// The value object was changed in place (a dataset copy): tell the attribute computation.
+        /// </summary>
+        internal void DevParameterValueUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            if (OnOffl == eOnOfflineIdx.offline)
+                MakeAvailable(param, OnOffl);
+            ReportValue(param, OnOffl);
+        }
+
+        private void EnqueueDeviceRequest(eDeviceRequest kind, eParamIdx param, tSetValueCallBack callback)
+        {
+            lock (m_DeviceQueue.SyncRoot)
+            {
+                m_DeviceQueue.Enqueue(kind);
+                m_DeviceQueue.Enqueue(param);
+                m_DeviceQueue.Enqueue(null);
+                m_DeviceQueue.Enqueue(callback);
+            }
+        }
+        #endregion
+
+        #region reports to the attribute computation
+
+        /// <summary>
+        /// Clears the dataset's busy flag (readbackBusy offline, busy online) and reports it;
+        /// false if the value was available already.
+        /// </summary>
+        private bool MakeAvailable(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            tParamFlags busyFlag = (OnOffl == eOnOfflineIdx.offline) ? tParamFlags.readbackBusy : tParamFlags.busy;
+            tParamFlags oldFlags;
+            lock (m_Flags)
+            {
+                oldFlags = m_Flags[(int)param];
+                if ((oldFlags & busyFlag) == 0)
+                    return false;
+                m_Flags[(int)param] = oldFlags & ~busyFlag;
+            }
+            m_AttributeComputationProdCons.StatusFlagsUpdate(param, OnOffl, oldFlags, busyFlag, false);
+            return true;
+        }
+
+        /// <summary>
+        /// The dependants of the parameter and the observers of its value attribute are due.
+        /// </summary>
+        private void ReportValue(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            m_AttributeComputationProdCons.ValueUpdate(param, OnOffl);
+            m_AttributeComputationProdCons.StatusUpdate(param, OnOffl);
+        }
+        #endregion
+
+        /// <summary>
+        /// Puts a value of any type (number, string, bytes, another value object) into a value
+        /// object, converted to the type of its value.
+        /// </summary>
+        private static void AssignValue(IParamValue target, object value)
+        {
+            int offset = 0;
+            if (value is byte[])
+                target.SetValueBytes((byte[])value, ref offset);
+            else if (value is IParamValue)
+                target.SetValueBytes(((IParamValue)value).GetValueBytes(), ref offset);
+            else if (target is CParamValueString)
+                ((CParamValueString)target).AssignString(Convert.ToString(value, CultureInfo.InvariantCulture));
+            else
+            {
+                FieldInfo field = target.GetType().GetField("value");
+                field.SetValue(target, Convert.ChangeType(value, field.FieldType, CultureInfo.InvariantCulture));
+            }
+        }
+    }
+}
