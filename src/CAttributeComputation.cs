@@ -1,5 +1,4 @@
 using Types;
-using DTMDebugger;
 using eAttributeIdx = DeviceDriver.Types.eAttributeIdx;
 using eParamIdx = DeviceDriver.Types.eParamIdx;
 

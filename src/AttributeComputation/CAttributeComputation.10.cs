@@ -1,6 +1,5 @@
 using Types;
 
-using DDFrame;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
 

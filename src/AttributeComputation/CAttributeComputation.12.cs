@@ -1,10 +1,6 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Interfaces;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceStateHandling;
-using DeviceDriver.Globals;
-using DeviceDriver.CommandInvoking;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,9 +1,7 @@
 namespace DeviceDriver.AttributeComputation
 {
-    using Utilities.Diagnostics;
     using global::Types;
     using DeviceDriver.Types;
-    using Misc;
     using DeviceDriver.DeviceInteraction;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

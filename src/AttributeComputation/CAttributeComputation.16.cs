@@ -7,20 +7,8 @@
 using Types;
 
 //Namespaces des Frame-Works
-using DeviceDriver.Base;
-using DeviceDriver.Access;
-using DeviceDriver.Mapping;
-using DeviceDriver.BitFunctions;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeObservers;
-using DeviceDriver.ParameterCommunication;
-using DeviceDriver.ParameterObservers;
-using DeviceDriver.UnitConversion;
-using DeviceDriver.DataLogging;
-using DeviceDriver.VariableBlockReading;
-using DeviceDriver.VariableBlockWriting;
-using DeviceDriver.ErrorHandling;
 
 namespace DeviceDriver.AttributeComputation
 {

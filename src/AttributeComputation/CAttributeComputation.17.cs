@@ -1,18 +1,8 @@
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using eOnOfflineIdx = global::Types.eOnOfflineIdx;
-using eAttributeIdx = DeviceDriver.Types.eAttributeIdx;
-using eParamIdx = DeviceDriver.Types.eParamIdx;
-using eUint16 = global::Types.eUint16;
-using eByte =  global::Types.eByte;
-using eFloat = global::Types.eFloat;
 using eHandling = global::Types.eHandling;
 using tAttributeFlags = global::Types.tAttributeFlags;
-using tVarStatus = global::Types.tVarStatus;
-using tAttrValueBit = global::Types.tAttrValueBit;
-using tData = global::Types.tData;
-using eMethStat = global::Types.eMethStat;
-using effFlags = global::Types.effFlags;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,5 +1,4 @@
 using Types;
-using BufferAccess;
 using DeviceDriver.Types;
 
 
@@ -9,14 +8,8 @@ namespace DeviceDriver.AttributeComputation {
 /// handler uses the same eOnOfflineIdx as the attribute it writes, so the result for one index
 /// never depends on another index's values.
 /// </summary>
-public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods  {
+public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods  {
 
-
-     /// <summary>
-     /// Every parameter read in this class goes through this field. If it is null, every handler
-     /// throws before it changes any attribute.
-     /// </summary>
-     private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 
 
      /// <summary>

@@ -21,7 +21,7 @@ namespace DeviceDriver.AttributeComputation
                 // false and the parameter stays readWrite whatever the rest reads. The result is
                 // written first, then currentAttributeChanged is cleared, and observers are
                 // informed last, so a callback already sees the new value with the flag cleared.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -32,7 +32,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM17_CAS_IN_D2_VALUE_hidden
@@ -52,7 +52,7 @@ namespace DeviceDriver.AttributeComputation
                 // Grouping is (state 0 or (write lock 1 and actual bit 0x80)) and (locking 0xf203
                 // or 0xf204 or download 1). Download active only counts together with the first
                 // group, not on its own.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM18_CHANNEL_hidden
@@ -82,7 +82,7 @@ namespace DeviceDriver.AttributeComputation
                 // Hidden only when both groups hold. For example, write lock 1 with actual mode
                 // 0x80 and locking 0xf204 hides it, but the same values with write lock 0 and
                 // state not 0 leave it readWrite.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -93,7 +93,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM19_FSTATE_TIME_hidden
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation
                 // The second group is an OR of three tests: the two display locking values and
                 // download active 1. The first group must also be true for the attribute to become
                 // unvisible.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM20_FSTATE_VAL_D_hidden
@@ -141,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // A dataset state of 0 satisfies the first group by itself. Write lock and mode
                 // are then not needed, and only the locking and download tests decide.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -152,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM22_RCAS_IN_D1_STATUS_hidden
@@ -170,7 +170,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // The mode test looks only at bit 0x80 of the actual mode. Other set bits neither
                 // help nor hinder, so 0xFF passes and 0x7F fails.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -181,7 +181,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM22_RCAS_IN_D2_VALUE_hidden
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // Grouping is (state 0 or (write lock 1 and actual bit 0x80)) and (locking 0xf203
                 // or 0xf204 or download 1). Anything else yields readWrite.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -209,7 +209,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM23_SHED_OPT_hidden
@@ -227,7 +227,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // The two display locking comparisons are on a 16-bit value (ushort). The dataset
                 // state, write lock and download flags are compared as uint.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -238,7 +238,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_CHAR0___do_character1_BLOCK_TAG_hidden
@@ -258,7 +258,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // Hidden when (state 0 or (write lock 1 and FLOWTBP92 actual bit 0x80)) and
                 // (locking 0xf203 or 0xf204 or download 1). Otherwise it is readWrite.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -269,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM2_TAG_DESC_hidden
@@ -287,7 +287,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // The actual mode is read from FLOWTBP92, not from the discrete output block. A
                 // mode change in one block does not affect the other block's handling.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -298,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM3_STRATEGY_hidden
@@ -316,7 +316,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // Download active 1 only hides this parameter when the first group also holds.
                 // With state not 0 and write lock 0, it stays readWrite during a download.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -327,7 +327,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM4_ALERT_KEY_hidden
@@ -364,7 +364,7 @@ namespace DeviceDriver.AttributeComputation
                 // Grouping is (state 0 or (write lock 1 and FLOWTBP92 actual bit 0x80)) and
                 // (locking 0xf203 or 0xf204 or download 1). The attribute is unvisible only when
                 // both groups are true.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -375,7 +375,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED_hidden
@@ -394,7 +394,7 @@ namespace DeviceDriver.AttributeComputation
                 // Example: state 1, write lock 1, actual mode 0x80, locking 0xf203. Both groups
                 // are true, so the attribute becomes unvisible. With locking at another value and
                 // download 0, it becomes readWrite.
-                if (
+                if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
                    || (
@@ -405,7 +405,7 @@ namespace DeviceDriver.AttributeComputation
                 && (
                              ((((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf203)
                           || (((DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING), (global::Types.eOnOfflineIdx)idx)).value == (ushort)0xf204)
-                         ) 
+                         )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK4_NORMAL_hidden

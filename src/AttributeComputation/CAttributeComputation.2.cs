@@ -1,7 +1,5 @@
 using Types;
-using CWBaseDefinitions;
 using DeviceDriver.Types;
-using Resources;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,11 +1,6 @@
 using global::Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ValueStates;
-using DeviceDriver.ParameterVisibilityStates;
-using DeviceDriver.Convert;
-using DeviceDriver.Methods;
-using DeviceDriver.Process;
 
 namespace DeviceDriver.AttributeComputation
 {

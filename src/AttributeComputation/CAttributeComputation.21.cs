@@ -1,12 +1,6 @@
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.Types.Exceptions;
-using CTypes;
-using DeviceDriver.Util;
-using DeviceDriver.ProtocolAccess;
-using DeviceDriver.CommunicationHandling;
-using DeviceDriver.Methods;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -9,9 +9,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM13_HMILCDCONTRAST_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956 ) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -56,9 +56,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM18_HMITST_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -72,9 +72,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM19_HMIASSIGNLINE_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -88,9 +88,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM20_HMIHUNDREDPERCENTVAL_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -104,9 +104,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM21_HMIFORMAT_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -120,9 +120,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM22_HMIASSIGNLINE2_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -136,9 +136,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM23_HMIHUNDREDPERCENTVAL2_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -152,9 +152,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DISPLAYTB_0_CHAR0_DisplayTB_character1_BLOCK_TAG_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -168,9 +168,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DIAGTB_0_PARAM2_TAG_DESC_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -184,9 +184,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DIAGTB_0_PARAM3_STRATEGY_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
@@ -200,9 +200,9 @@ namespace DeviceDriver.AttributeComputation {
     // Attribute-Type:  cil_handling_attr
     private static void StartCompute_attrIdx_DIAGTB_0_PARAM4_ALERT_KEY_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-      if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
+      if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
-          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
+          && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE

@@ -1,11 +1,8 @@
 using System;
-using DebuggerLayer;
-using DeviceDriverAccess;
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Interface;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -3,27 +3,13 @@ using System.Xml.XPath;
 using System.Diagnostics;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Plugin;
-using DeviceDriver.ErrorHandling;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributesValues;
-using DeviceDriver.ExceptionHandling;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.CommunicationsSetInfo;
-using DeviceDriver.Browser;
-using DeviceDriver.Attributes;
-using DeviceDriver.MethodsManager;
-using DeviceDriver.Configuration;
-using DeviceDriver.Language;
-using DeviceDriver.Parameters;
-using DeviceDriver.Functions;
 
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation:IAttributeComputationDirect_ForDDMethods
 	{
-        private static readonly log4net.ILog log;
-
         /// <summary>
         /// Attribute compute method
         /// </summary>

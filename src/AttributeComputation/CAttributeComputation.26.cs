@@ -2,25 +2,15 @@ using System;
 
 using log4net;
 
-using DeviceDriver.HelperMember;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
 
 using Types;
-using StringIds = Types.eStringsIdx;
 
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly ILog log = LogManager.GetLogger(
-			System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-
-#region Fields of standard attributes of attributes of type CAttributeValueString.
-        internal static readonly tAttribute_const[] Attribute_const = 
-            DeviceDriver.Attributes.CDD_Attributes.Attribute_const_init();
-#endregion
-
 #region Methods related to compute refresh relations
 		//../Source/Codings_Attr/At_Var.c@Refr_HmiTestDisplay
 		private static void StartCompute_attrIdx_DISPLAYTB_0_REFRESH3_Refr_HmiTestDisplay_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)

@@ -1,21 +1,13 @@
 using System;
 
 using Types;
-using DDA = DeviceDriver.Assert;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.ConfigurationHost;
-using DDA_Exceptions;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Indexed by eAttributeIdx cast to int. Each entry may carry a StartCompute delegate.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
-
 		#region StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr
 		
 		/// <summary>

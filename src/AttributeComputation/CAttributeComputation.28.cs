@@ -3,20 +3,12 @@ using Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
 using IAttrValueSingleValueBase = Types.IAttrValueSingleValueBase;
-using tAttribute_StartComputeResult = Types.tAttribute_StartComputeResult;
-using tAttribute_StartCompute = Types.tAttribute_StartCompute;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         #region Attribute Table
-
-        /// <summary>
-        /// Per-attribute constant entries indexed by (int)eAttributeIdx. An entry's StartCompute
-        /// delegate may be null, so callers test it before invoking.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Resolves the unit now selected for the block 1 output scale and stores it in attr. The

@@ -1,18 +1,10 @@
 using System;
 using System.Diagnostics;
-using DeviceDriver.Search;
-using System.Windows.Forms;
 
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.RangeAndArrayHandling;
-using DeviceDriver.AttributeMethodsTable;
-using DeviceDriver.EvMaErrorHandling;
-using DeviceDriver.SpecialOperations;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.FieldbusProperties;
-using DeviceDriver.RecordSupport;
 
 using Types;
 
@@ -22,11 +14,6 @@ namespace DeviceDriver.AttributeComputation
 {             
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Indexed by an eAttributeIdx cast to int. An entry's StartCompute is null when the
-        /// attribute has no computation of its own.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
     #region /* StartCompute cil_attribute "analog_input_block_3_UNIT2"  , cil_table "analog_input_block_3_UNIT2_Enum" */
 
         /// <summary>Computing of the "analog_input_block_3_PARAM28_VALUE2_UNIT" ("unit_ai_out") attribute</summary>

@@ -15,12 +15,6 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Table indexed by (int)eAttributeIdx. An entry's StartCompute may be null, so it is
-		/// tested before it is invoked, as the unit computation below does.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
-
-		/// <summary>
 		/// Sets a unit-label attribute from the analog output block's XD_SCALE units index. newUnit
 		/// receives the label's string id, or 0 when the index is not in the unit list. oldUnit
 		/// receives the value held before the overwrite, so a caller can tell whether the unit

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using Types;
 using DeviceDriver.Types;
-using Debugger = DebuggerLayer.Debugger;
 
 namespace DeviceDriver.AttributeComputation {
 /// <summary>

@@ -1,13 +1,8 @@
 using Types;
 
-using DeviceDriver.AttributeAccess;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Debugging;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Device.Constants;
-using DeviceDriver.Protocol;
 using DeviceDriver.Types;
-using DeviceDriver.Utilities;
 
 #pragma warning disable 
 namespace DeviceDriver.AttributeComputation

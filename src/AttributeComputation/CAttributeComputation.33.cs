@@ -1,10 +1,5 @@
 using Types;
-using DDKClientServer;
-using DefinitionHelpers;
-using DeviceDriver.Definitions;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeFeatures;
-using DeviceDriver.Implementation;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

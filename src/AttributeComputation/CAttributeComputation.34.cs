@@ -1,18 +1,7 @@
 namespace DeviceDriver.AttributeComputation
 {
-    using DeviceDriver.DataStorage;
-    using DeviceDriver.DataTracing;
-    using DeviceDriver.Datatypes;
-    using DeviceDriver.DeviceCommunication;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.DeviceInterface;
-    using DeviceDriver.OfflineHandling;
-    using DeviceDriver.PeripheryConnection.CableConnection;
-    using DeviceDriver.RcsAccess.Datatypes;
     using DeviceDriver.Types;
-    using DeviceDriver.TypeTranslation;
-    using DeviceDriver.UserAdministration;
-    using General;
     using global::Types;
     
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

@@ -24,19 +24,7 @@ namespace DeviceDriver.AttributeComputation
         #region AttributComputation
         private eParamIdx __DDC__DATASETMODIFIED = eParamIdxConvinient.__DDC__DATASETMODIFIED;
 
-        private static readonly ILog log = log4net.LogManager.GetLogger(typeof(CAttributeComputation));
-        /// <summary>
-        /// Read once when the type is initialized, so later changes to the log level do not switch
-        /// debug output on or off.
-        /// </summary>
-        private static readonly bool isDebugEnabled = log.IsDebugEnabled;
-
         private static int m_Instances = 0;
-        private static readonly eParamIdx[] RequiredForCompute;
-        private static readonly eAttributeIdx[] DependendAttributes;
-        private static readonly tDependendAttributes[] ParamDependendAttributes;
-
-        internal static readonly tAttribute_const[] Attribute_const;
 
         private const int MembersAttributeEnd = 1352;
         private const int RefreshRelationAttributeEnd = 1369;
@@ -559,7 +547,7 @@ namespace DeviceDriver.AttributeComputation
         private tMenuItem_var[] allMenuItems_var = new tMenuItem_var[2143];
         internal bool DownloadActive = false;
 
-        public void StartAttributeComputation(CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
+        public void StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
         {
             if (isDebugEnabled) log.Debug("StartAttributeComputation(" + pDevInteraction + ", " + pDebuggerLayer + ", " + pSDKModule + ")");
 

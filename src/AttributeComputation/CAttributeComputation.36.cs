@@ -1,7 +1,5 @@
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.Constants;
-using DeviceDriver.Interfaces;
 using DeviceDriver.AttributeIdTable;
 using Types;
 using log4net;

@@ -1,19 +1,6 @@
 using System;
-using DeviceDriver.DDAccess;
-using DeviceDriver.Hardware;
-using DeviceDriver.Attributes.Callbacks;
-using DeviceDriver.Attributes;
-using DeviceDriver.FileSystem;
 using DeviceDriver;
-using DeviceDriver.Attributes.Dataset_AttMethodCall;
-using DeviceDriver.Attributes.AttributeValues;
-using DeviceDriver.Attributes.TEDSConverter;
-using DeviceDriver.Attributes.ComputationScopeManagement;
-using DeviceDriver.Labjack;
 using DeviceDriver.DeviceInteraction;
-using SDKFFPROTOCOLLib;
-using DeviceDriver.Utilities;
-using DeviceDriver.SCPAccess;
 using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
@@ -426,7 +413,7 @@ namespace DeviceDriver.AttributeComputation
 
         #region IAttributeComputation - External Interface, forwards to DelayedCall
 
-        public void StartAttributeComputation(CProducerConsumer pDevInteraction,
+        public void StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction,
             IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
         {
             m_AttributeComputation.StartAttributeComputation(pDevInteraction, pDebuggerLayer, pSDKModule);

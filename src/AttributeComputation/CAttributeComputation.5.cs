@@ -1,22 +1,11 @@
 using System;
-using Helpers = global::CommonTAS.Helpers;
 using global::System.Threading;
 using global::System.Collections;
 using global::System.Diagnostics;
-using global::Wrappers;
-using DtmObject = global::DTMs.DtmObject;
 using global::Types;
-using Procon = global::Wrappers.Procon;
-using Path = global::System.IO.Path;
-using File = global::System.IO.File;
-using Directory = global::System.IO.Directory;
 using global::System.Xml;
 using global::System.Text.RegularExpressions;
-using PortType = global::DTMs.Descriptors.PortType;
-using global::DTMs.Descriptors;
 using DeviceDriver;
-using DeviceDriver.AccessorFunctions;
-using global::sdkRules;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 

@@ -1,7 +1,6 @@
 using Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DevDl = DeviceDriver.DeviceInteraction;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,12 +1,6 @@
 using System;
 
 using Types;
-using ParameterClass;
-using DeviceClass;
-using DeviceClass.DDMethods;
-using MethodExecution;
-using SDKTypeInfAccess;
-using SDKProtocol;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.DDMethods;
 using DeviceDriver.Types;
@@ -39,8 +33,6 @@ namespace DeviceDriver.AttributeComputation
         private CActionsComputation m_ActionsComputation;
         private tAttribute_var[] Attribute;
 
-        private static readonly log4net.ILog log;
-        private static readonly bool isDebugEnabled;
 
         internal uint ObserverCounter
         {
@@ -95,39 +87,6 @@ namespace DeviceDriver.AttributeComputation
 
         #region IAttributeComputationDirect_ForDDMethods Members
 
-        internal static readonly tAttribute_const[] Attribute_const =
-        {
- {
-  ValueDefaultFlags       = (tParamFlags)0x482,
-  ValueConstFlags         = (tParamFlags)0x12,
-  ConstInitFlags          = (tParamFlags)0x4482,
-  m_UnitRelCondFct        = null,
-  DataCheckBeforeDevWrite = null,
-  DataChangedOnDevice     = null,
-  StartCompute = StartCompute_attrIdx_FLOWTBP92_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr
-}
-,
-{
-  ValueDefaultFlags       = (tParamFlags)0x482,
-  ValueConstFlags         = (tParamFlags)0x12,
-  ConstInitFlags          = (tParamFlags)0x4482,
-  m_UnitRelCondFct        = null,
-  DataCheckBeforeDevWrite = null,
-  DataChangedOnDevice     = null,
-  StartCompute = StartCompute_attrIdx_FLOWTBP92_0_PARAM15_MEASVARSOUNDVELOCITY_cil_constant_unit_attr
-}
-,
-{
-  ValueDefaultFlags       = (tParamFlags)0x482,
-  ValueConstFlags         = (tParamFlags)0x12,
-  ConstInitFlags          = (tParamFlags)0x4482,
-  m_UnitRelCondFct        = null,
-  DataCheckBeforeDevWrite = null,
-  DataChangedOnDevice     = null,
-  StartCompute = StartCompute_attrIdx_FLOWTBP92_0_PARAM17_MEASVARFLOWVELOCITY_cil_constant_unit_attr
-}
-
-    };
         internal IAttributeValueBase AttributeGetValue(eAttributeIdx attr, eOnOfflineIdx OnOffl)
         {
             if (isDebugEnabled) log.Debug("AttributeGetValue(" + attr + ", " + OnOffl + ")");

@@ -1,16 +1,9 @@
-using Utilities;
 
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.HelperClasses;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriverAccess;
-using DeviceDriverAccess.Types;
-using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
 using Types;
-using ErrorCodes_Types;
 
 namespace DeviceDriver.AttributeComputation
 {
