@@ -2,9 +2,8 @@
 // and dataset, the parameter flags, the required counts) and the reports of value and status
 // changes to the attribute computation. The offline dataset has no device behind it: its values
 // are available once required or set. The online dataset is read from and written to the device
-// by a worker through CSDKModule; its requests wait in the device queue.
+// through CSDKModule by a worker that comes with [driver]; until then online requests only log.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
@@ -38,8 +37,6 @@ namespace DeviceDriver.DeviceInteraction
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(CProducerConsumer));
         private static readonly Boolean isDebugEnabled = log.IsDebugEnabled;
-
-        private enum eDeviceRequest { Read, Write };
 
         /// <summary>
         /// Value class of a parameter, by the end of its eParamIdx name: the classes the attribute
@@ -81,11 +78,6 @@ namespace DeviceDriver.DeviceInteraction
 
         private readonly int m_RefreshMode = 0;
         private readonly bool m_UpDownloadActive = false;
-
-        /// <summary>
-        /// Requests for the device (online dataset): kind, parameter, callback.
-        /// </summary>
-        private Queue m_DeviceQueue = new Queue();
 
         public CProducerConsumer(CSDKModule SDKModule)
         {
@@ -166,7 +158,7 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         internal bool IsThreadEmpty
         {
-            get { return m_DeviceQueue.Count == 0; }
+            get { return true; }
         }
 
         #region parameter store
@@ -267,7 +259,7 @@ namespace DeviceDriver.DeviceInteraction
                         ReportValue(param, OnOffl);
                 }
                 else
-                    EnqueueDeviceRequest(eDeviceRequest.Read, param, null);
+                    RequestDevice("read", param);
             }
         }
 
@@ -295,15 +287,7 @@ namespace DeviceDriver.DeviceInteraction
                     callback(eMethodExecStatus.Success);
             }
             else
-            {
-                lock (m_DeviceQueue.SyncRoot)
-                {
-                    m_DeviceQueue.Enqueue(eDeviceRequest.Write);
-                    m_DeviceQueue.Enqueue(param);
-                    m_DeviceQueue.Enqueue(value);
-                    m_DeviceQueue.Enqueue(callback);
-                }
-            }
+                RequestDevice("write", param);
         }
 
         /// <summary>
@@ -314,7 +298,7 @@ namespace DeviceDriver.DeviceInteraction
         {
             if (isDebugEnabled) log.Debug("Destroy(" + param + ", " + OnOffl + ")");
             if (OnOffl == eOnOfflineIdx.online)
-                EnqueueDeviceRequest(eDeviceRequest.Read, param, null);
+                RequestDevice("read", param);
         }
 
         /// <summary>
@@ -323,7 +307,7 @@ namespace DeviceDriver.DeviceInteraction
         internal void DevParameterUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
         {
             if (OnOffl == eOnOfflineIdx.online)
-                EnqueueDeviceRequest(eDeviceRequest.Read, param, null);
+                RequestDevice("read", param);
         }
 
         /// <summary>
@@ -336,15 +320,12 @@ namespace DeviceDriver.DeviceInteraction
             ReportValue(param, OnOffl);
         }
 
-        private void EnqueueDeviceRequest(eDeviceRequest kind, eParamIdx param, tSetValueCallBack callback)
+        /// <summary>
+        /// The device side (reads and writes of the online dataset) comes with [driver].
+        /// </summary>
+        private void RequestDevice(string request, eParamIdx param)
         {
-            lock (m_DeviceQueue.SyncRoot)
-            {
-                m_DeviceQueue.Enqueue(kind);
-                m_DeviceQueue.Enqueue(param);
-                m_DeviceQueue.Enqueue(null);
-                m_DeviceQueue.Enqueue(callback);
-            }
+            if (isDebugEnabled) log.Debug("no device side yet: " + request + " " + param);
         }
         #endregion
 
