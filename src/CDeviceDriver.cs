@@ -1,7 +1,10 @@
-// The device driver: static reporting and conversion helpers the driver code calls, and the
-// execution modes of the attribute computation.
+// The device driver: the start of the object graph (SDK module, device interaction, attribute
+// computation and the delayed front layer the frame calls), the static reporting and conversion
+// helpers the driver code calls, and the execution modes of the attribute computation.
 using System;
 using System.Text;
+using System.Threading;
+using DeviceDriver.AttributeComputation;
 using log4net;
 
 namespace DeviceDriver
@@ -9,6 +12,58 @@ namespace DeviceDriver
     public class CDeviceDriver
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(CDeviceDriver));
+
+        private readonly CSDKModule m_SDKModule;
+        private readonly DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
+        private readonly DeviceDriver.AttributeComputation.CProducerConsumer m_AttributeComputation;
+        private readonly CDelayedAttributeComputation m_DelayedAttributeComputation;
+
+        public CDeviceDriver(IDtmHost host)
+        {
+            m_SDKModule = new CSDKModule(host);
+            m_DeviceInteraction = new DeviceDriver.DeviceInteraction.CProducerConsumer(m_SDKModule);
+            m_AttributeComputation = new DeviceDriver.AttributeComputation.CProducerConsumer();
+            m_DelayedAttributeComputation = new CDelayedAttributeComputation(m_AttributeComputation, m_SDKModule);
+        }
+
+        /// <summary>
+        /// What the frame calls: the delayed front layer.
+        /// </summary>
+        public IAttributeComputationProdCons_ForDeviceDriver AttributeComputation
+        {
+            get { return m_DelayedAttributeComputation; }
+        }
+
+        internal DeviceDriver.DeviceInteraction.CProducerConsumer DeviceInteraction
+        {
+            get { return m_DeviceInteraction; }
+        }
+
+        public void Start()
+        {
+            m_DelayedAttributeComputation.StartAttributeComputation(m_DeviceInteraction, null, m_SDKModule);
+        }
+
+        public void Stop()
+        {
+            m_DelayedAttributeComputation.StopAttributeComputation();
+        }
+
+        /// <summary>
+        /// Waits until the attribute computation and the device interaction have nothing left to
+        /// do; false if the timeout passed first.
+        /// </summary>
+        public bool WaitIdle(TimeSpan timeout)
+        {
+            DateTime end = DateTime.Now + timeout;
+            while (!(m_AttributeComputation.IsThreadEmpty && m_DeviceInteraction.IsThreadEmpty))
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Thread.Sleep(100);
+            }
+            return true;
+        }
 
         internal enum eExecutionMode
         {
