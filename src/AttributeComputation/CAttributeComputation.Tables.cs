@@ -2,11 +2,9 @@
 // attribute (compute function, initial value, required parameters), RequiredForCompute and its
 // inverse DependendAttributes/ParamDependendAttributes, the constant list values and the
 // unit-relation enumeration lists with their label attributes. Generated, one line per entry.
-using System;
 using System.Collections.Generic;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeIdTable;
 using A = DeviceDriver.Types.eAttributeIdx;
 using P = DeviceDriver.Types.eParamIdx;
 using EL = DeviceDriver.Types.CAttrValueEnumList.eEnumeratorsFirstIdx;
