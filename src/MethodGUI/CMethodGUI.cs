@@ -1,8 +1,8 @@
-// The method GUI of a thread with GUI access. It writes what the method shows into the offline
-// values of the __DDC_ADDONS.0.__DDC__METHODGUI_* parameters (and the METHODEXEC_CLOCAL_* edit
-// fields) and announces each change to the attribute computation, which informs the frame's
-// observers. The frame answers by setting DIALOGBUTTON1_ENUM (or BUTTONBARABORT_ENUM) to Activated,
-// the edit field or CHOICESRESULT; WaitDialogButton1 polls the cached values for that answer.
+// The method GUI of a thread with GUI access. It sets what the method shows as the offline values
+// of the __DDC_ADDONS.0.__DDC__METHODGUI_* parameters (and the METHODEXEC_CLOCAL_* edit fields);
+// the value takes it at once and the attribute computation informs the frame's observers. The
+// frame answers by setting DIALOGBUTTON1_ENUM (or BUTTONBARABORT_ENUM) to Activated, the edit
+// field or CHOICESRESULT; WaitDialogButton1 polls the values for that answer.
 using System;
 using Types;
 using DeviceDriver.AttributeComputation;
@@ -29,15 +29,7 @@ namespace MethodGUIBase
 
     private void Put(eParamIdx param, object value)
     {
-      object val = GetParam(param);
-      if (val is CParamValueString)
-        ((CParamValueString)val).AssignString((string)value);
-      else
-      {
-        System.Reflection.FieldInfo field = val.GetType().GetField("value");
-        field.SetValue(val, System.Convert.ChangeType(value, field.FieldType));
-      }
-      m_AttributeComputation.DeviceInteraction.AttributeComputationProdCons.ValueUpdate(param, eOnOfflineIdx.offline);
+      m_AttributeComputation.DeviceInteraction.SetValue(param, eOnOfflineIdx.offline, value, null);
     }
 
     private object Get(eParamIdx param, Type type)
