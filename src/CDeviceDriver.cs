@@ -24,6 +24,7 @@ namespace DeviceDriver
             m_DeviceInteraction = new DeviceDriver.DeviceInteraction.CProducerConsumer(m_SDKModule);
             m_AttributeComputation = new DeviceDriver.AttributeComputation.CProducerConsumer();
             m_DelayedAttributeComputation = new CDelayedAttributeComputation(m_AttributeComputation, m_SDKModule);
+            m_SDKModule.DelayedAttributeComputation = m_DelayedAttributeComputation;
         }
 
         /// <summary>
@@ -42,21 +43,24 @@ namespace DeviceDriver
         public void Start()
         {
             m_DelayedAttributeComputation.StartAttributeComputation(m_DeviceInteraction, null, m_SDKModule);
+            m_DeviceInteraction.Start();
         }
 
         public void Stop()
         {
+            m_SDKModule.Stop();
+            m_DeviceInteraction.Stop();
             m_DelayedAttributeComputation.StopAttributeComputation();
         }
 
         /// <summary>
-        /// Waits until the attribute computation and the device interaction have nothing left to
-        /// do; false if the timeout passed first.
+        /// Waits until the held online requests have been handed on and the attribute computation
+        /// and the device interaction have nothing left to do; false if the timeout passed first.
         /// </summary>
         public bool WaitIdle(TimeSpan timeout)
         {
             DateTime end = DateTime.Now + timeout;
-            while (!(m_AttributeComputation.IsThreadEmpty && m_DeviceInteraction.IsThreadEmpty))
+            while (!(m_SDKModule.IsHandedOn && m_AttributeComputation.IsThreadEmpty && m_DeviceInteraction.IsThreadEmpty))
             {
                 if (DateTime.Now > end)
                     return false;

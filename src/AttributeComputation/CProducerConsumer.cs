@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
         private static readonly ILog log = LogManager.GetLogger(typeof(CProducerConsumer));
         private static readonly Boolean isDebugEnabled = log.IsDebugEnabled;
 
-        private enum eUpdateKind { ValueUpdate, StatusFlagsUpdate, StatusUpdate };
+        private enum eUpdateKind { ValueUpdate, StatusFlagsUpdate, StatusUpdate, ClosingBraceUpdate };
 
         /// <summary>
         /// Signalled by the request methods; CComputeThread waits on them in the order of
@@ -178,6 +178,16 @@ namespace DeviceDriver.AttributeComputation
         internal new void StatusUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
         {
             EnqueueUpdate(eUpdateKind.StatusUpdate, param, OnOffl, tParamFlags.none, tParamFlags.none, false);
+        }
+
+        /// <summary>
+        /// From the device interaction: the device's answer for the parameter ends with the
+        /// closing brace. The observers of its value attribute are informed with the brace at
+        /// once, then the brace is cleared and they are informed again in a later cycle.
+        /// </summary>
+        internal void ClosingBraceUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
+        {
+            EnqueueUpdate(eUpdateKind.ClosingBraceUpdate, param, OnOffl, tParamFlags.none, tParamFlags.none, false);
         }
 
         private void EnqueueUpdate(eUpdateKind kind, eParamIdx param, eOnOfflineIdx OnOffl, tParamFlags oldParamFlags, tParamFlags modifiedParamFlags, bool isFlagSet)
@@ -381,6 +391,12 @@ namespace DeviceDriver.AttributeComputation
                         base.StatusFlagsUpdate(param, OnOffl, oldParamFlags, modifiedParamFlags, isFlagSet);
                         break;
                     case eUpdateKind.StatusUpdate:
+                        base.StatusUpdate(param, OnOffl);
+                        break;
+                    case eUpdateKind.ClosingBraceUpdate:
+                        eAttributeIdx attr = CAttributeIdx.ParamIdx2ValueAttrIdx(param);
+                        Attribute_const[(int)attr].StartCompute(this, attr, OnOffl);
+                        DeviceInteraction.DevParameterDelFlags(param, tParamFlags.cClosingBrace);
                         base.StatusUpdate(param, OnOffl);
                         break;
                 }

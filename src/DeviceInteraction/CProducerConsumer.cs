@@ -2,12 +2,13 @@
 // and dataset, the parameter flags, the required counts) and the reports of value and status
 // changes to the attribute computation. The offline dataset has no device behind it: its values
 // are available once required or set. The online dataset is read from and written to the device
-// through CSDKModule by a worker that comes with [driver]; until then online requests only log.
+// through CSDKModule by the worker thread, once the device is connected.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
@@ -78,6 +79,28 @@ namespace DeviceDriver.DeviceInteraction
 
         private readonly int m_RefreshMode = 0;
         private readonly bool m_UpDownloadActive = false;
+
+        /// <summary>
+        /// A device request of the worker: a read when data is null, else a write of data.
+        /// </summary>
+        private class CDeviceRequest
+        {
+            internal eParamIdx param;
+            internal byte[] data;
+            internal tSetValueCallBack callback;
+        }
+
+        private readonly Queue<CDeviceRequest> m_Requests = new Queue<CDeviceRequest>();
+        private readonly HashSet<eParamIdx> m_ReadsQueued = new HashSet<eParamIdx>();
+        private bool m_Working = false;
+        private Thread m_Worker = null;
+        private readonly AutoResetEvent m_RequestEvent = new AutoResetEvent(false);
+        private readonly ManualResetEvent m_StopEvent = new ManualResetEvent(false);
+
+        /// <summary>
+        /// The flags of a value as the device answered it; a new read or write clears them.
+        /// </summary>
+        private const tParamFlags DeviceAnswerFlags = tParamFlags.cClosingBrace | tParamFlags.cParamUpdate | tParamFlags.cParamValid | tParamFlags.cParamValInvalid;
 
         public CProducerConsumer(CSDKModule SDKModule)
         {
@@ -158,7 +181,13 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         internal bool IsThreadEmpty
         {
-            get { return true; }
+            get
+            {
+                lock (m_Requests)
+                {
+                    return m_Requests.Count == 0 && !m_Working;
+                }
+            }
         }
 
         #region parameter store
@@ -250,16 +279,13 @@ namespace DeviceDriver.DeviceInteraction
             lock (m_Required)
             {
                 count = ++m_Required[(int)OnOffl][(int)param];
+                if (count == 1 && OnOffl == eOnOfflineIdx.online && (DevParameterGetFlags(param) & tParamFlags.busy) != 0)
+                    RequestRead(param);
             }
-            if (count == 1)
+            if (count == 1 && OnOffl == eOnOfflineIdx.offline)
             {
-                if (OnOffl == eOnOfflineIdx.offline)
-                {
-                    if (MakeAvailable(param, OnOffl))
-                        ReportValue(param, OnOffl);
-                }
-                else
-                    RequestDevice("read", param);
+                if (MakeAvailable(param, OnOffl))
+                    ReportValue(param, OnOffl);
             }
         }
 
@@ -287,18 +313,48 @@ namespace DeviceDriver.DeviceInteraction
                     callback(eMethodExecStatus.Success);
             }
             else
-                RequestDevice("write", param);
+            {
+                // the value takes the parameter's class now; the online value object takes the
+                // bytes the device answers after the write
+                IParamValue newValue = (IParamValue)((CAttributeValueBase)m_Values[(int)OnOffl][(int)param]).Clone();
+                AssignValue(newValue, value);
+                DevParameterDelFlags(param, DeviceAnswerFlags);
+                CDeviceRequest request = new CDeviceRequest();
+                request.param = param;
+                request.data = newValue.GetValueBytes();
+                request.callback = callback;
+                lock (m_Requests)
+                {
+                    m_Requests.Enqueue(request);
+                }
+                m_RequestEvent.Set();
+            }
         }
 
         /// <summary>
-        /// Throws away a value so that it is read again. The offline dataset has nothing to read
+        /// Throws away a value so that it is read again: online it is no longer available and is
+        /// read from the device as soon as it is required. The offline dataset has nothing to read
         /// from and keeps its value.
         /// </summary>
         public void Destroy(eParamIdx param, eOnOfflineIdx OnOffl)
         {
             if (isDebugEnabled) log.Debug("Destroy(" + param + ", " + OnOffl + ")");
             if (OnOffl == eOnOfflineIdx.online)
-                RequestDevice("read", param);
+            {
+                tParamFlags oldFlags;
+                lock (m_Flags)
+                {
+                    oldFlags = m_Flags[(int)param];
+                    m_Flags[(int)param] = (oldFlags | tParamFlags.busy) & ~DeviceAnswerFlags;
+                }
+                if ((oldFlags & tParamFlags.busy) == 0)
+                    m_AttributeComputationProdCons.StatusFlagsUpdate(param, OnOffl, oldFlags, tParamFlags.busy, true);
+                lock (m_Required)
+                {
+                    if (m_Required[(int)OnOffl][(int)param] > 0)
+                        RequestRead(param);
+                }
+            }
         }
 
         /// <summary>
@@ -307,7 +363,7 @@ namespace DeviceDriver.DeviceInteraction
         internal void DevParameterUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
         {
             if (OnOffl == eOnOfflineIdx.online)
-                RequestDevice("read", param);
+                RequestRead(param);
         }
 
         /// <summary>
@@ -321,11 +377,141 @@ namespace DeviceDriver.DeviceInteraction
         }
 
         /// <summary>
-        /// The device side (reads and writes of the online dataset) comes with [driver].
+        /// Queues a read of the online value, once; reads are queued only while the device is
+        /// connected (at the connection the worker queues the required values that wait).
         /// </summary>
-        private void RequestDevice(string request, eParamIdx param)
+        private void RequestRead(eParamIdx param)
         {
-            if (isDebugEnabled) log.Debug("no device side yet: " + request + " " + param);
+            lock (m_Requests)
+            {
+                if (!m_SDKModule.IsOnline || !m_ReadsQueued.Add(param))
+                    return;
+                CDeviceRequest request = new CDeviceRequest();
+                request.param = param;
+                m_Requests.Enqueue(request);
+            }
+            m_RequestEvent.Set();
+        }
+        #endregion
+
+        #region worker (device side of the online dataset)
+
+        internal void Start()
+        {
+            m_Worker = new Thread(Worker);
+            m_Worker.Name = "DeviceInteraction " + m_SDKModule.DTMInstanceID;
+            m_Worker.IsBackground = true;
+            m_Worker.Start();
+        }
+
+        internal void Stop()
+        {
+            m_StopEvent.Set();
+            m_Worker.Join();
+        }
+
+        private void Worker()
+        {
+            if (WaitHandle.WaitAny(new WaitHandle[] { m_StopEvent, m_SDKModule.OnlineEvent }) == 0)
+                return;
+            lock (m_Required)
+            {
+                for (eParamIdx param = 0; param < eParamIdx.last_Param; param++)
+                    if (m_Required[(int)eOnOfflineIdx.online][(int)param] > 0 && (DevParameterGetFlags(param) & tParamFlags.busy) != 0)
+                        RequestRead(param);
+            }
+            while (true)
+            {
+                CDeviceRequest request = null;
+                lock (m_Requests)
+                {
+                    m_Working = m_Requests.Count > 0;
+                    if (m_Working)
+                    {
+                        request = m_Requests.Dequeue();
+                        if (request.data == null)
+                            m_ReadsQueued.Remove(request.param);
+                    }
+                }
+                if (request == null)
+                {
+                    if (WaitHandle.WaitAny(new WaitHandle[] { m_StopEvent, m_RequestEvent }) == 0)
+                        return;
+                    continue;
+                }
+                try
+                {
+                    if (request.data == null)
+                        ReadDevice(request.param);
+                    else
+                        WriteDevice(request.param, request.data, request.callback);
+                }
+                catch (Exception exc)
+                {
+                    log.Error("device request of " + request.param + " failed", exc);
+                }
+            }
+        }
+
+        private void ReadDevice(eParamIdx param)
+        {
+            byte[] data;
+            int rc = m_SDKModule.Read(DevParameterGetTLOId(param), out data);
+            m_Responsecode[(int)param] = (UInt32)rc;
+            if (rc == 0 && data != null)
+            {
+                int offset = 0;
+                m_Values[(int)eOnOfflineIdx.online][(int)param].SetValueBytes(data, ref offset);
+            }
+            ReportDeviceAnswer(param, rc == 0);
+        }
+
+        /// <summary>
+        /// Writes the bytes and reads the value back; a device that answers no data keeps what was
+        /// written.
+        /// </summary>
+        private void WriteDevice(eParamIdx param, byte[] data, tSetValueCallBack callback)
+        {
+            short tloId = DevParameterGetTLOId(param);
+            int rc = m_SDKModule.Write(tloId, data);
+            if (rc == 0)
+            {
+                byte[] readBack;
+                rc = m_SDKModule.Read(tloId, out readBack);
+                if (rc == 0)
+                {
+                    int offset = 0;
+                    m_Values[(int)eOnOfflineIdx.online][(int)param].SetValueBytes(readBack ?? data, ref offset);
+                }
+            }
+            m_Responsecode[(int)param] = (UInt32)rc;
+            ReportDeviceAnswer(param, rc == 0);
+            if (callback != null)
+                callback(rc == 0 ? eMethodExecStatus.Success : eMethodExecStatus.Aborted);
+        }
+
+        /// <summary>
+        /// Sets the flags of the device's answer and reports it: a value that arrived is available
+        /// (busy cleared), valid and updated; a failed read or write marks the value invalid. The
+        /// closing brace ends the answer: the attribute computation informs the observers with it
+        /// and then without it (the order the DD builtin read_value waits for).
+        /// </summary>
+        private void ReportDeviceAnswer(eParamIdx param, bool ok)
+        {
+            tParamFlags oldFlags;
+            lock (m_Flags)
+            {
+                oldFlags = m_Flags[(int)param];
+                if (ok)
+                    m_Flags[(int)param] = (oldFlags & ~(tParamFlags.busy | tParamFlags.cParamValInvalid)) | tParamFlags.cParamValid | tParamFlags.cParamUpdate | tParamFlags.cClosingBrace;
+                else
+                    m_Flags[(int)param] = (oldFlags & ~(tParamFlags.cParamValid | tParamFlags.cParamUpdate)) | tParamFlags.cParamValInvalid | tParamFlags.cClosingBrace;
+            }
+            if (ok && (oldFlags & tParamFlags.busy) != 0)
+                m_AttributeComputationProdCons.StatusFlagsUpdate(param, eOnOfflineIdx.online, oldFlags, tParamFlags.busy, false);
+            if (ok)
+                m_AttributeComputationProdCons.ValueUpdate(param, eOnOfflineIdx.online);
+            m_AttributeComputationProdCons.ClosingBraceUpdate(param, eOnOfflineIdx.online);
         }
         #endregion
 
