@@ -44,7 +44,8 @@ internal static class Program
                         break;
                     case "device/3":
                         eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(Attribute(w[1]));
-                        device.SetBytes((short)(261 + param), Bytes(driver.DeviceInteraction.DevParameterGetValue(param, eOnOfflineIdx.offline), w[2]));
+                        if (w[2] != "fail") device.SetBytes((short)(261 + param), Bytes(driver.DeviceInteraction.DevParameterGetValue(param, eOnOfflineIdx.offline), w[2]));
+                        device.FailOn((short)(261 + param), w[2] == "fail" ? 1 : 0);
                         break;
                     case "method/3":
                         eAttributeIdx method = CAttributeIdTable.GetDDMethodDefinitionAttribute(w[1]);
@@ -129,7 +130,8 @@ internal static class Program
 
     private static string Show(IAttributeValueBase value)
     {
-        if (value is IAttrValueSingleValueBase single) return Convert.ToString(single.GetValueString(), System.Globalization.CultureInfo.InvariantCulture);
+        if (value is IAttrValueSingleValueBase single)
+            return single.GetValueAnyType() is Enum number ? Convert.ToInt64(number).ToString() : Convert.ToString(single.GetValueString(), System.Globalization.CultureInfo.InvariantCulture);
         if (value is CAttrValueListValueBase list)
         {
             var items = new StringBuilder("items");
