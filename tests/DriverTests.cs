@@ -20,7 +20,7 @@ public class DriverTests : IDisposable
     private const eOnOfflineIdx Onl = eOnOfflineIdx.online;
     private static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
 
-    /// <summary>The stand-in behind a gate: Connect waits until the gate is open.</summary>
+    /// <summary>The stand-in behind a gate: Connect and Write wait until the gate is open.</summary>
     private class GatedHost : IDtmHost
     {
         public readonly CSimulatedDevice Device = new CSimulatedDevice();
@@ -29,7 +29,7 @@ public class DriverTests : IDisposable
         public void Acknowledge(string text) { Device.Acknowledge(text); }
         public bool Connect() { Gate.WaitOne(); return Device.Connect(); }
         public int Read(short tloId, out byte[] data) { return Device.Read(tloId, out data); }
-        public int Write(short tloId, byte[] data) { return Device.Write(tloId, data); }
+        public int Write(short tloId, byte[] data) { Gate.WaitOne(); return Device.Write(tloId, data); }
     }
 
     private readonly GatedHost host = new GatedHost();
@@ -243,5 +243,24 @@ public class DriverTests : IDisposable
         Tuple<A, eOnOfflineIdx, double, tParamFlags> call;
         Assert.True(calls.TryTake(out call, Wait));
         Assert.Equal(tParamFlags.cParamUpdate, call.Item4 & (tParamFlags.cClosingBrace | tParamFlags.cParamUpdate | tParamFlags.busy));
+    }
+
+    [Fact]
+    public void OnlineSetClearsTheOldAnswerAtOnceAndAnswersValidAfterTheWrite()
+    {
+        const P maxNotify = P.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY;
+        Observe(Attr(maxNotify), Onl);
+        Expect(Attr(maxNotify), Onl, 0);
+        Assert.True(driver.WaitIdle(Wait));
+        Assert.Equal(tParamFlags.cParamValid, driver.DeviceInteraction.DevParameterGetFlags(maxNotify) & tParamFlags.cParamValid);
+
+        host.Gate.Reset();
+        driver.DeviceInteraction.SetValue(maxNotify, Onl, 4, status => results.Add(status));
+        Assert.Equal(tParamFlags.none, driver.DeviceInteraction.DevParameterGetFlags(maxNotify) & (tParamFlags.cParamValid | tParamFlags.cParamValInvalid));
+        host.Gate.Set();
+        eMethodExecStatus result;
+        Assert.True(results.TryTake(out result, Wait));
+        Assert.Equal(tParamFlags.cParamValid, driver.DeviceInteraction.DevParameterGetFlags(maxNotify) & (tParamFlags.cParamValid | tParamFlags.cParamValInvalid));
+        Expect(Attr(maxNotify), Onl, 4);
     }
 }
