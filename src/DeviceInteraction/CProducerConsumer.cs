@@ -63,6 +63,8 @@ namespace DeviceDriver.DeviceInteraction
             { "_DISPLAYTB_0_PARAM16_HMIPRIVATECODE", "UnsignedInteger2" },
             { "___resource_block_2_0_PARAM31_MAX_NOTIFY", "UnsignedInteger1" },
             { "___resource_block_2_0_PARAM10_MANUFAC_ID", "UnsignedInteger4" },
+            { "___resource_block_2_0_PARAM11_DEV_TYPE", "UnsignedInteger2" },
+            { "___resource_block_2_0_PARAM12_DEV_REV", "UnsignedInteger1" },
             { "_BLOCK_TAG", "String" },
             { "___DDC_addons_0_LOCAL39___DDC__GetODMessage", "String" },
         };
@@ -449,6 +451,7 @@ namespace DeviceDriver.DeviceInteraction
                 catch (Exception exc)
                 {
                     log.Error("device request of " + request.param + " failed", exc);
+                    ReportDeviceAnswer(request.param, false);
                 }
             }
         }
