@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -83,14 +84,21 @@ namespace DeviceDriver.DeviceInteraction
         private readonly bool m_UpDownloadActive = false;
 
         /// <summary>
-        /// A device request of the worker: a read when data is null, else a write of data.
+        /// A device request of the worker: a read when data is null, else a write of data; an
+        /// update writes the online value when it was changed in place, else reads it.
         /// </summary>
         private class CDeviceRequest
         {
             internal eParamIdx param;
             internal byte[] data;
             internal tSetValueCallBack callback;
+            internal bool update;
         }
+
+        /// <summary>
+        /// The bytes of each online value as the device last answered them.
+        /// </summary>
+        private readonly byte[][] m_DeviceBytes;
 
         private readonly Queue<CDeviceRequest> m_Requests = new Queue<CDeviceRequest>();
         private readonly HashSet<eParamIdx> m_ReadsQueued = new HashSet<eParamIdx>();
@@ -112,10 +120,12 @@ namespace DeviceDriver.DeviceInteraction
             m_Flags = new tParamFlags[n];
             m_Required = new int[2][] { new int[n], new int[n] };
             m_Responsecode = new UInt32[n];
+            m_DeviceBytes = new byte[n][];
             for (int i = 0; i < n; i++)
             {
                 m_Values[(int)eOnOfflineIdx.offline][i] = NewValue(ParamClassOfParam[i]);
                 m_Values[(int)eOnOfflineIdx.online][i] = (IParamValue)((CAttributeValueBase)m_Values[(int)eOnOfflineIdx.offline][i]).Clone();
+                m_DeviceBytes[i] = m_Values[(int)eOnOfflineIdx.online][i].GetValueBytes();
                 // no value is available yet in either dataset
                 m_Flags[i] = tParamFlags.busy | tParamFlags.readbackBusy;
             }
@@ -360,12 +370,23 @@ namespace DeviceDriver.DeviceInteraction
         }
 
         /// <summary>
-        /// Asks for the parameter to be read again; the offline dataset has nothing to read from.
+        /// Brings the online value and the device in line: a value changed in place (a dataset
+        /// copy) is written to the device, any other is read again. The offline dataset has no
+        /// device behind it.
         /// </summary>
         internal void DevParameterUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
         {
             if (OnOffl == eOnOfflineIdx.online)
-                RequestRead(param);
+            {
+                CDeviceRequest request = new CDeviceRequest();
+                request.param = param;
+                request.update = true;
+                lock (m_Requests)
+                {
+                    m_Requests.Enqueue(request);
+                }
+                m_RequestEvent.Set();
+            }
         }
 
         /// <summary>
@@ -431,7 +452,7 @@ namespace DeviceDriver.DeviceInteraction
                     if (m_Working)
                     {
                         request = m_Requests.Dequeue();
-                        if (request.data == null)
+                        if (request.data == null && !request.update)
                             m_ReadsQueued.Remove(request.param);
                     }
                 }
@@ -443,7 +464,10 @@ namespace DeviceDriver.DeviceInteraction
                 }
                 try
                 {
-                    if (request.data == null)
+                    byte[] current = m_Values[(int)eOnOfflineIdx.online][(int)request.param].GetValueBytes();
+                    if (request.update && !current.SequenceEqual(m_DeviceBytes[(int)request.param]))
+                        WriteDevice(request.param, current, null);
+                    else if (request.data == null)
                         ReadDevice(request.param);
                     else
                         WriteDevice(request.param, request.data, request.callback);
@@ -466,6 +490,8 @@ namespace DeviceDriver.DeviceInteraction
                 int offset = 0;
                 m_Values[(int)eOnOfflineIdx.online][(int)param].SetValueBytes(data, ref offset);
             }
+            if (rc == 0)
+                m_DeviceBytes[(int)param] = m_Values[(int)eOnOfflineIdx.online][(int)param].GetValueBytes();
             ReportDeviceAnswer(param, rc == 0);
         }
 
@@ -485,6 +511,7 @@ namespace DeviceDriver.DeviceInteraction
                 {
                     int offset = 0;
                     m_Values[(int)eOnOfflineIdx.online][(int)param].SetValueBytes(readBack ?? data, ref offset);
+                    m_DeviceBytes[(int)param] = m_Values[(int)eOnOfflineIdx.online][(int)param].GetValueBytes();
                 }
             }
             m_Responsecode[(int)param] = (UInt32)rc;
