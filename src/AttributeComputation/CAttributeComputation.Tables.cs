@@ -1205,6 +1205,20 @@ namespace DeviceDriver.AttributeComputation
             L(A.attrIdx___DDC_addons_0_LOCAL38___DDC__GetODResult_enumlist, EL.__DDC_addons_0_LOCAL38___DDC__GetODResult_enumlist);
             L(A.attrIdx___DDC_addons_0_LOCAL0__DDC_IsInstantiate_enumlist, EL.__DDC_addons_0_LOCAL0__DDC_IsInstantiate_enumlist);
 
+            // the DD methods
+            Attribute_const[(int)A.attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD2_EnsureUnlockedDevice_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD2_EnsureUnlockedDevice_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD3_SetDownloadInactive_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD3_SetDownloadInactive_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD4_DownloadSendParameters_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD4_DownloadSendParameters_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD5_RestoreDeviceLocking_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD5_RestoreDeviceLocking_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD6_set_Access_Mode_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD6_set_Access_Mode_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD7_methodDownloadSetTimer_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD7_methodDownloadSetTimer_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx_DTMObjects_0_METHOD8_methodDownloadResetTimer_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD8_methodDownloadResetTimer_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr;
+            Attribute_const[(int)A.attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr].StartCompute = DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr;
+
             // unit relations: the enumeration list of each *_UNITS_INDEX parameter holds the unit codes of
             // its block's quantity; each item's label is a string id attribute whose value is that unit code
             // (one per code, taken from the reserve after the last named attribute)

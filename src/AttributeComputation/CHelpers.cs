@@ -1,5 +1,5 @@
-// Helpers of the attribute computation whose behaviour later issues give: the GetOD computation
-// ([methods]) and the pre/post-edit actions ([datasets]). Until then they only stand here.
+// Helpers of the attribute computation: the GetOD computation (reads the device's identity for the
+// ident check) and the pre/post-edit actions ([datasets]; until then it only stands here).
 using System;
 using Types;
 using DeviceDriver.Types;
@@ -16,11 +16,31 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// Reads the device's object dictionary; runs on the compute thread.
+        /// Reads the device's identity header (MANUFAC_ID, DEV_TYPE and DEV_REV of the resource
+        /// block) through the SDK module; runs on the compute thread. Result 1: read, the message
+        /// names the identity; 2: a read failed, the message names the communication error.
         /// </summary>
         internal uint PerformGetOD(out string odMessage)
         {
-            throw new NotImplementedException("GetOD comes with [methods]");
+            short[] identity = { eTLOIdx.TLOIdx___resource_block_2_0_PARAM10_MANUFAC_ID, eTLOIdx.TLOIdx___resource_block_2_0_PARAM11_DEV_TYPE, eTLOIdx.TLOIdx___resource_block_2_0_PARAM12_DEV_REV };
+            string[] names = { "MANUFAC_ID", "DEV_TYPE", "DEV_REV" };
+            string found = "";
+            for (int i = 0; i < identity.Length; i++)
+            {
+                byte[] data;
+                int error = m_AttributeComputation.SDKModule.Read(identity[i], out data);
+                if (error != 0 || data == null)
+                {
+                    odMessage = "Communication error " + error + " reading " + names[i] + " of the device.";
+                    return 2;
+                }
+                ulong value = 0;
+                foreach (byte b in data)
+                    value = (value << 8) | b;
+                found += (i > 0 ? ", " : "") + names[i] + " 0x" + value.ToString("X");
+            }
+            odMessage = "Device: " + found;
+            return 1;
         }
     }
 
