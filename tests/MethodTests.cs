@@ -232,7 +232,7 @@ public class MethodTests : IDisposable
         ((CParamValueString)Value(P.idxParam___resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG, online)).AssignString("RB-TAG");
         m_Device.FailOn((short)(261 + P.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL), 5);
         Assert.Equal(eMethodExecStatus.Aborted, Run(method));
-        Assert.Contains("Block \"RB-TAG\"", Messages()[0]);
+        Assert.StartsWith("ErrorMessage: Block \"RB-TAG ", Messages()[0]);
     }
 
     [Theory]

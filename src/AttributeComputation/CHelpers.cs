@@ -17,14 +17,16 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Reads the device's identity header (MANUFAC_ID, DEV_TYPE and DEV_REV of the resource
-        /// block) through the SDK module; runs on the compute thread. Result 1: read, the message
-        /// names the identity; 2: a read failed, the message names the communication error.
+        /// block) through the SDK module, which goes online for it (the ident check started next
+        /// reads the device too); runs on the compute thread. Result 1: read, the message names the
+        /// identity; 2: a read failed, the message names the communication error.
         /// </summary>
         internal uint PerformGetOD(out string odMessage)
         {
             short[] identity = { eTLOIdx.TLOIdx___resource_block_2_0_PARAM10_MANUFAC_ID, eTLOIdx.TLOIdx___resource_block_2_0_PARAM11_DEV_TYPE, eTLOIdx.TLOIdx___resource_block_2_0_PARAM12_DEV_REV };
             string[] names = { "MANUFAC_ID", "DEV_TYPE", "DEV_REV" };
             string found = "";
+            m_AttributeComputation.SDKModule.RequestOnlineState(true);
             for (int i = 0; i < identity.Length; i++)
             {
                 byte[] data;
