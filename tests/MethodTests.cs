@@ -251,6 +251,8 @@ public class MethodTests : IDisposable
         Assert.Equal(eMethodExecStatus.Success, status);
         Assert.Equal(result, Cached(P.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult));
         Assert.Equal(result == 1 ? 0 : 1, Messages().Length);
+        if (result != 1)
+            Assert.Contains("Device: MANUFAC_ID 0x", Messages()[0]);
     }
 
     [Fact]
