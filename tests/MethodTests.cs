@@ -9,6 +9,7 @@ using DeviceDriver.DDMethods;
 using DeviceDriver.Types;
 using Stubs;
 using Types;
+using MethodGUIBase;
 using Xunit;
 using P = DeviceDriver.Types.eParamIdx;
 using MGUI = MethodGUIBase.CMethodGUIBase;
@@ -271,6 +272,27 @@ public class MethodTests : IDisposable
         Assert.Equal("__RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK " + (long)MGUI.eMethodStatus.running + " " + (long)online, shownWhileRunning);
         Assert.Equal("", name);
         Assert.Equal((long)MGUI.eMethodStatus.finished, status);
+    }
+
+    [Fact]
+    public void MethodGUIDialogWaitsForTheFramesAnswer()
+    {
+        CMethodGUI gui = new CMethodGUI(m_Driver.DeviceInteraction.AttributeComputationProdCons, true);
+        foreach (P button in new[] { P.idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum, P.idxParam___DDC_addons_0_LOCAL21___DDC__MethodGUI_ButtonBarAbort_Enum })
+        {
+            gui.ButtonBarAbort(MGUI.eButtonStatus.Display);
+            gui.DialogButton1(MGUI.eButtonStatus.Display);
+            gui.EditValue(1.5);
+            bool answered = false;
+            Thread waiter = new Thread(() => answered = gui.WaitDialogButton1());
+            waiter.Start();
+            Assert.False(waiter.Join(300));
+            m_Driver.AttributeComputation.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(P.idxParam___DDC_addons_0_LOCAL35___DDC__MethodExec_CLocal_Double), offline, 4.25, null);
+            m_Driver.AttributeComputation.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(button), offline, (long)MGUI.eButtonStatus.Activated, null);
+            Assert.True(waiter.Join(Wait));
+            Assert.Equal(button == P.idxParam___DDC_addons_0_LOCAL28___DDC__MethodGUI_DialogButton1_Enum, answered);
+            Assert.Equal(4.25, gui.GetEditedValue(0.0));
+        }
     }
 
     [Fact]
