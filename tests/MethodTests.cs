@@ -36,11 +36,11 @@ public class MethodTests : IDisposable
         m_Driver.Stop();
     }
 
-    private eMethodExecStatus Run(string method, eOnOfflineIdx dataset = online, bool guiAccess = true)
+    private eMethodExecStatus Run(string method)
     {
         eMethodExecStatus result = (eMethodExecStatus)(-1);
         ManualResetEvent done = new ManualResetEvent(false);
-        m_Driver.AttributeComputation.TriggerMethodExecute(CAttributeIdTable.GetDDMethodDefinitionAttribute(method), dataset, guiAccess, true, s => { result = s; done.Set(); });
+        m_Driver.AttributeComputation.TriggerMethodExecute(CAttributeIdTable.GetDDMethodDefinitionAttribute(method), online, true, true, s => { result = s; done.Set(); });
         Assert.True(done.WaitOne(Wait));
         m_Driver.WaitIdle(Wait);
         return result;
@@ -124,12 +124,20 @@ public class MethodTests : IDisposable
     }
 
     [Fact]
-    public void DownloadActiveIsSetAndReset()
+    public void DownloadActiveIsSetAndResetAndTheHandlingFollows()
     {
+        long handling = -1;
+        m_Driver.AttributeComputation.StartObserve(eAttributeIdx.attrIdx___resource_block_2_0_PARAM4_ALERT_KEY_cil_handling_attr, online,
+            (value, af, pf, attr, ds) => handling = Convert.ToInt64(((IAttrValueSingleValueBase)value).GetValueAnyType()));
+        m_Driver.WaitIdle(Wait);
+        Assert.Equal(1, handling);
+
         Assert.Equal(eMethodExecStatus.Success, Run("DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE"));
         Assert.Equal(1, Cached(P.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE));
+        Assert.Equal(3, handling); // the handling condition holds: DOWNLOAD_ACTIVE makes it writable
         Assert.Equal(eMethodExecStatus.Success, Run("DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE"));
         Assert.Equal(0, Cached(P.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE));
+        Assert.Equal(1, handling);
     }
 
     [Fact]
