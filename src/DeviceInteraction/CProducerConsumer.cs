@@ -67,7 +67,28 @@ namespace DeviceDriver.DeviceInteraction
             { "___resource_block_2_0_PARAM11_DEV_TYPE", "UnsignedInteger2" },
             { "___resource_block_2_0_PARAM12_DEV_REV", "UnsignedInteger1" },
             { "_BLOCK_TAG", "String" },
-            { "___DDC_addons_0_LOCAL39___DDC__GetODMessage", "String" },
+            { "___DDC_addons_0_LOCAL39___DDC__GetODMessage", "String255" },
+            { "_PARAM4_ALERT_KEY", "UnsignedInteger1" },
+            { "_DTMObjects_0_LOCAL2_HMISTATELOCKING_BACKUP", "UnsignedInteger2" },
+            { "___DDC_addons_0_LOCAL19___DDC__MethodGUI_GUITimerInterval", "SignedInteger4" },
+            { "___DDC_addons_0_LOCAL16___DDC__MethodGUI_MethodName", "String255" },
+            { "___DDC_addons_0_LOCAL23___DDC__MethodGUI_Choices", "String255" },
+            { "___DDC_addons_0_LOCAL24___DDC__MethodGUI_ChoicesResult", "SignedInteger4" },
+            { "___DDC_addons_0_LOCAL25___DDC__MethodGUI_PromptMessage", "String255" },
+            { "___DDC_addons_0_LOCAL27___DDC__MethodGUI_EditField_VarName", "String255" },
+            { "__DDC__MethodGUI_MethodStatus_Enum", "Enum1" },
+            { "__DDC__MethodGUI_GUIStatus_Enum", "Enum1" },
+            { "__DDC__MethodGUI_Method_AccessMode_Enum", "Enum1" },
+            { "__DDC__MethodGUI_ButtonBarAbort_Enum", "Enum1" },
+            { "__DDC__METHODGUI_VisibleDialogElements", "Enum1" },
+            { "__DDC__MethodGUI_Icon_Enum", "Enum1" },
+            { "__DDC__MethodGUI_DialogButton1_Enum", "Enum1" },
+            { "__DDC__MethodExec_CLocal_SInt2", "SignedInteger2" },
+            { "__DDC__MethodExec_CLocal_SInt4", "SignedInteger4" },
+            { "__DDC__MethodExec_CLocal_UInt2", "UnsignedInteger2" },
+            { "__DDC__MethodExec_CLocal_UInt4", "UnsignedInteger4" },
+            { "__DDC__MethodExec_CLocal_Double", "Real8" },
+            { "__DDC__MethodExec_CLocal_String", "String255" },
         };
 
         private static readonly string[] ParamClassOfParam = ClassifyParams();
@@ -124,7 +145,8 @@ namespace DeviceDriver.DeviceInteraction
             for (int i = 0; i < n; i++)
             {
                 m_Values[(int)eOnOfflineIdx.offline][i] = NewValue(ParamClassOfParam[i]);
-                m_Values[(int)eOnOfflineIdx.online][i] = (IParamValue)((CAttributeValueBase)m_Values[(int)eOnOfflineIdx.offline][i]).Clone();
+                m_Values[(int)eOnOfflineIdx.online][i] = ((eParamIdx)i).ToString().StartsWith("idxParam___DDC_addons_0_LOCAL") ? m_Values[(int)eOnOfflineIdx.offline][i]
+                    : (IParamValue)((CAttributeValueBase)m_Values[(int)eOnOfflineIdx.offline][i]).Clone();
                 m_DeviceBytes[i] = m_Values[(int)eOnOfflineIdx.online][i].GetValueBytes();
                 // no value is available yet in either dataset
                 m_Flags[i] = tParamFlags.busy | tParamFlags.readbackBusy;
@@ -165,6 +187,10 @@ namespace DeviceDriver.DeviceInteraction
                 case "UnsignedInteger2": return new CAttrValueUnsignedInteger2();
                 case "UnsignedInteger4": return new CAttrValueUnsignedInteger4();
                 case "String": return new CParamValueString(32);
+                case "String255": return new CParamValueString(255);
+                case "SignedInteger2": return new CAttrValueSignedInteger2();
+                case "SignedInteger4": return new CAttrValueSignedInteger4();
+                case "Real8": return new CParamValueReal8();
                 default: return new CParamValueReal4();
             }
         }
