@@ -1243,6 +1243,17 @@ namespace DeviceDriver.AttributeComputation
             UL(A.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_enumlist, 3);
             UL(A.attrIdx___analog_output_block_0_PARAM11_PV_SCALE3_UNITS_INDEX_enumlist, 0);
             UL(A.attrIdx___analog_output_block_0_PARAM12_XD_SCALE3_UNITS_INDEX_enumlist, 0);
+
+            // pre/post-edit actions: the method-definition attributes each one runs, in order
+            Attribute_const[(int)A.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr].initvalue = new CAttrValueActions(
+                A.attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr, A.attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr,
+                A.attrIdx_DTMObjects_0_METHOD7_methodDownloadSetTimer_cil_method_definition_attr, A.attrIdx_DTMObjects_0_METHOD2_EnsureUnlockedDevice_cil_method_definition_attr,
+                A.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr);
+            Attribute_const[(int)A.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_post_edit_actions_attr].initvalue = new CAttrValueActions(
+                A.attrIdx_DTMObjects_0_METHOD4_DownloadSendParameters_cil_method_definition_attr, A.attrIdx_DTMObjects_0_METHOD5_RestoreDeviceLocking_cil_method_definition_attr,
+                A.attrIdx_DTMObjects_0_METHOD8_methodDownloadResetTimer_cil_method_definition_attr, A.attrIdx_DTMObjects_0_METHOD3_SetDownloadInactive_cil_method_definition_attr);
+            Attribute_const[(int)A.attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_pre_edit_actions_attr].initvalue = new CAttrValueActions(
+                A.attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr);
         }
     }
 }

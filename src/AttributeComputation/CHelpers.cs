@@ -23,24 +23,4 @@ namespace DeviceDriver.AttributeComputation
             throw new NotImplementedException("GetOD comes with [methods]");
         }
     }
-
-    internal class CActionsComputation
-    {
-        private CProducerConsumer m_AttributeComputation;
-        private bool m_Flag;
-
-        internal CActionsComputation(CProducerConsumer AttributeComputation, bool flag)
-        {
-            m_AttributeComputation = AttributeComputation;
-            m_Flag = flag;
-        }
-
-        /// <summary>
-        /// Runs the methods the actions attribute lists, then calls callback.
-        /// </summary>
-        internal void EnqueueActionsForComputing(eAttributeIdx methodDefinitionAttr, eOnOfflineIdx OnOffl, bool allowLockGUI, tChangeScopeCallback callback)
-        {
-            throw new NotImplementedException("pre/post-edit actions come with [datasets]");
-        }
-    }
 }
