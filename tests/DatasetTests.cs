@@ -117,7 +117,7 @@ public class DatasetTests : IDisposable
         return result;
     }
 
-    /// <summary>Observes the value online so that it is read from the device.</summary>
+    /// <summary>Observes the value online so that it is read from the device (the first online request connects it).</summary>
     private void ReadOnline(P param)
     {
         frame.StartObserve(Attr(param), Onl, (value, attrflags, paramflags, attr, dataset) => { });
@@ -193,7 +193,9 @@ public class DatasetTests : IDisposable
         OnDevice(WriteLock, 1);
         OnDevice(locking, 61954);
         OnDevice(P.idxParam_DISPLAYTB_0_PARAM16_HMIPRIVATECODE, 1234);
+        ReadOnline(WriteLock);
         Cache(P.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, 1);
+        lock (host.Requests) host.Requests.Clear();
 
         Assert.Equal(eChangeScopeStatus.OK, Scope(done => frame.EnterScope(menu, Onl, true, done)));
         Assert.Equal("1", Shown(DownloadActive, Onl));
@@ -215,6 +217,7 @@ public class DatasetTests : IDisposable
     public void DownloadMenuScopeAbortsAtTheHardwareLockAndRunsNoLaterAction()
     {
         OnDevice(WriteLock, 2);
+        ReadOnline(WriteLock);
         short menu = CAttributeIdTable.GetTLOId(CAttributeIdTable.STDMENU_NAME_DOWNLOAD);
 
         Assert.Equal(eChangeScopeStatus.Aborted, Scope(done => frame.EnterScope(menu, Onl, true, done)));
