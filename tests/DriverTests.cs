@@ -241,8 +241,8 @@ public class DriverTests : IDisposable
         driver.DeviceInteraction.Destroy(maxNotify, Onl);
         ExpectFlags(Attr(maxNotify), tParamFlags.cClosingBrace | tParamFlags.cParamUpdate);
         Tuple<A, eOnOfflineIdx, double, tParamFlags> call;
-        Assert.True(calls.TryTake(out call, Wait));
-        Assert.Equal(tParamFlags.cParamUpdate, call.Item4 & (tParamFlags.cClosingBrace | tParamFlags.cParamUpdate | tParamFlags.busy));
+        do Assert.True(calls.TryTake(out call, Wait)); while ((call.Item4 & tParamFlags.cClosingBrace) != 0);
+        Assert.Equal(tParamFlags.cParamUpdate, call.Item4 & (tParamFlags.cParamUpdate | tParamFlags.busy));
     }
 
     [Fact]

@@ -1,5 +1,5 @@
-// Helpers of the attribute computation: the GetOD computation (reads the device's identity for the
-// ident check) and the pre/post-edit actions ([datasets]; until then it only stands here).
+// Helper of the attribute computation: the GetOD computation (reads the device's identity for the
+// ident check).
 using System;
 using Types;
 using DeviceDriver.Types;
