@@ -156,7 +156,8 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// From the device interaction (and the DD methods): a parameter's value changed.
+        /// From the device interaction (and the DD methods): a parameter's value changed; its dependants
+        /// and the observers of its value attribute are due.
         /// </summary>
         internal new void ValueUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
         {
@@ -386,6 +387,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     case eUpdateKind.ValueUpdate:
                         base.ValueUpdate(param, OnOffl);
+                        base.StatusUpdate(param, OnOffl);
                         break;
                     case eUpdateKind.StatusFlagsUpdate:
                         base.StatusFlagsUpdate(param, OnOffl, oldParamFlags, modifiedParamFlags, isFlagSet);

@@ -598,7 +598,6 @@ namespace DeviceDriver.DeviceInteraction
         private void ReportValue(eParamIdx param, eOnOfflineIdx OnOffl)
         {
             m_AttributeComputationProdCons.ValueUpdate(param, OnOffl);
-            m_AttributeComputationProdCons.StatusUpdate(param, OnOffl);
         }
         #endregion
 
