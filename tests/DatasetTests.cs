@@ -159,8 +159,14 @@ public class DatasetTests : IDisposable
         Assert.Equal("7", Shown(maxNotify, Onl));
 
         OnDevice(maxNotify, 8);
+        ReadOnline(AlertKey);
+        host.Device.FailOn(Tlo(AlertKey), 1814);
+        lock (host.Requests) host.Requests.Clear();
         Assert.Equal(eMethodExecStatus.Success, Finished(done => frame.RefreshDataset(Onl, done)));
         Assert.Equal("8", Shown(maxNotify, Onl));
+        // a value the refresh read is kept (read once); one whose read failed is destroyed
+        lock (host.Requests) Assert.Single(host.Requests, request => request == "read " + Tlo(maxNotify));
+        Assert.Equal(tParamFlags.busy, driver.DeviceInteraction.DevParameterGetFlags(AlertKey) & tParamFlags.busy);
     }
 
     [Fact]

@@ -404,6 +404,7 @@ namespace DeviceDriver.DeviceInteraction
         {
             if (OnOffl == eOnOfflineIdx.online)
             {
+                DevParameterDelFlags(param, tParamFlags.ODMarkedForUpdate);
                 CDeviceRequest request = new CDeviceRequest();
                 request.param = param;
                 request.update = true;
@@ -559,7 +560,7 @@ namespace DeviceDriver.DeviceInteraction
             {
                 oldFlags = m_Flags[(int)param];
                 if (ok)
-                    m_Flags[(int)param] = (oldFlags & ~(tParamFlags.busy | tParamFlags.cParamValInvalid)) | tParamFlags.cParamValid | tParamFlags.cParamUpdate | tParamFlags.cClosingBrace;
+                    m_Flags[(int)param] = (oldFlags & ~(tParamFlags.busy | tParamFlags.cParamValInvalid)) | tParamFlags.cParamValid | tParamFlags.cParamUpdate | tParamFlags.cClosingBrace | tParamFlags.ODMarkedForUpdate;
                 else
                     m_Flags[(int)param] = (oldFlags & ~(tParamFlags.cParamValid | tParamFlags.cParamUpdate)) | tParamFlags.cParamValInvalid | tParamFlags.cClosingBrace;
             }
