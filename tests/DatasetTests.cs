@@ -140,14 +140,23 @@ public class DatasetTests : IDisposable
     [Fact]
     public void UploadBringsTheDeviceValuesIntoTheOfflineDataset()
     {
+        const P units = P.idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX;
+        const P eu100 = P.idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100;
+        frame.SetValue(Attr(units), Offl, 1347, null);
+        frame.StartObserve(A.attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr, Offl, (value, attrflags, paramflags, attr, dataset) => { });
         OnDevice(AlertKey, 7);
         OnDevice(WriteLock, 2);
-        ReadOnline(AlertKey);
-        ReadOnline(WriteLock);
+        OnDevice(units, 1349);
+        OnDevice(eu100, 100);
+        foreach (P param in new[] { AlertKey, WriteLock, units, eu100 })
+            ReadOnline(param);
 
         Assert.Equal(eMethodExecStatus.Success, Finished(done => frame.CopyDataset(Onl, Offl, done)));
         Assert.Equal("7", Shown(AlertKey, Offl));
         Assert.Equal("2", Shown(WriteLock, Offl));
+        // the uploaded units come with values already in them: no unit relation converts those
+        Assert.Equal("1349", Shown(units, Offl));
+        Assert.Equal("100", Shown(eu100, Offl));
     }
 
     [Fact]

@@ -454,7 +454,12 @@ namespace DeviceDriver.AttributeComputation
                         callback = (tMethodExecCallBack)m_CopyDatasetQueue.Dequeue();
                     }
                 }
-                if (isCopy) base.CopyDataset(frDataset, toDataset, callback);
+                if (isCopy)
+                {
+                    // The unit relations convert none of the copied values until the copy has finished.
+                    DeviceInteraction.UpDownloadActive = true;
+                    base.CopyDataset(frDataset, toDataset, status => { DeviceInteraction.UpDownloadActive = false; if (callback != null) callback(status); });
+                }
                 else base.SanityCheckAfterCopyOfflineToOnline();
             }
         }

@@ -102,7 +102,7 @@ namespace DeviceDriver.DeviceInteraction
         private readonly UInt32[] m_Responsecode;
 
         private readonly int m_RefreshMode = 0;
-        private readonly bool m_UpDownloadActive = false;
+        private volatile bool m_UpDownloadActive = false;
 
         /// <summary>
         /// A device request of the worker: a read when data is null, else a write of data; an
@@ -212,6 +212,7 @@ namespace DeviceDriver.DeviceInteraction
         internal bool UpDownloadActive
         {
             get { return m_UpDownloadActive; }
+            set { m_UpDownloadActive = value; }
         }
 
         /// <summary>
