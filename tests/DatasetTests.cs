@@ -208,7 +208,7 @@ public class DatasetTests : IDisposable
         OnDevice(WriteLock, 1);
         OnDevice(locking, 61954);
         OnDevice(P.idxParam_DISPLAYTB_0_PARAM16_HMIPRIVATECODE, 1234);
-        ReadOnline(WriteLock);
+        // no earlier online request: the actions ask for the device themselves
         Cache(P.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, 1);
         lock (host.Requests) host.Requests.Clear();
 

@@ -53,6 +53,9 @@ namespace DeviceDriver.AttributeComputation
         {
             if (isDebugEnabled) log.Debug("EnqueueActionsForComputing(" + actionsAttr + ", " + OnOffl + ", " + allowLockGUI + ", " + callback + ")");
             CAttrValueActions actions = (CAttrValueActions)m_AttributeComputation.AttributeGetValue(actionsAttr, OnOffl);
+            // Like every online method request of the front layer, online actions ask for the device.
+            if (OnOffl == eOnOfflineIdx.online && actions.GetItemCount() > 0)
+                m_AttributeComputation.SDKModule.RequestOnlineState(true);
             new CActionsRun(this, actions, OnOffl, allowLockGUI, callback).MethodFinished(eMethodExecStatus.Success);
         }
 
