@@ -261,7 +261,10 @@ public class MethodTests : IDisposable
         Assert.Equal(result, Cached(P.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult));
         Assert.Equal(result == 1 ? 0 : 1, Messages().Length);
         if (result != 1)
+        {
+            Assert.StartsWith("ErrorMessage: " + (12641 + result), Messages()[0]);
             Assert.Contains("Device: MANUFAC_ID 0x", Messages()[0]);
+        }
     }
 
     [Fact]

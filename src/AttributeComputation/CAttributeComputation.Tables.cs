@@ -1258,6 +1258,16 @@ namespace DeviceDriver.AttributeComputation
             UL(A.attrIdx___analog_output_block_0_PARAM11_PV_SCALE3_UNITS_INDEX_enumlist, 0);
             UL(A.attrIdx___analog_output_block_0_PARAM12_XD_SCALE3_UNITS_INDEX_enumlist, 0);
 
+            // the ident check's results: item n has the value n (PerformIdentCheck's *_idx constants); each
+            // label is a string id attribute, after the unit labels, whose value is the item's number in the
+            // DD's enumerator table (the label texts are the DD's, they are not part of this driver)
+            CAttrValueEnumList identCheck = (CAttrValueEnumList)Attribute_const[(int)A.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumlist].initvalue;
+            for (ushort k = 0; k < identCheck.GetItemCount(); k++, unitLabel++)
+            {
+                Attribute_const[(int)unitLabel].initvalue = new CAttrValueStringId { value = (ushort)(EL.__DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumlist + k) };
+                identCheck.SetItem(k, k, (ushort)unitLabel);
+            }
+
             // pre/post-edit actions: the method-definition attributes each one runs, in order
             Attribute_const[(int)A.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr].initvalue = new CAttrValueActions(
                 A.attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr, A.attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr,
