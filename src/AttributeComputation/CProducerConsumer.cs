@@ -374,6 +374,12 @@ namespace DeviceDriver.AttributeComputation
                 eOnOfflineIdx OnOffl;
                 tParamFlags oldParamFlags, modifiedParamFlags;
                 bool isFlagSet;
+                // an observer asked for before this update was queued (read_value) gets it
+                if (m_StartStopObserveQueue.Count > 0)
+                {
+                    Consume_StartStopObserve();
+                    m_CurrentlyProcessedQueue = CComputeThread.eventArrayIdx.evUpdateFromDeviceInteraction;
+                }
                 lock (m_UpdateFromDeviceInteractionQueue.SyncRoot)
                 {
                     kind = (eUpdateKind)m_UpdateFromDeviceInteractionQueue.Dequeue();
