@@ -2,7 +2,8 @@
 // host seam (DeviceDriver.IDtmHost). It stores each parameter's bytes by TLO id and applies only
 // the device rules the DD methods rely on: a written MODE_BLK.TARGET becomes ACTUAL; writing the
 // DISPLAYTB HMIACCESSCODE sets HMISTATELOCKING; it answers the identity MANUFAC_ID, DEV_TYPE and
-// DEV_REV. A parameter it holds no bytes for is answered with no data (the driver keeps its value).
+// DEV_REV and, as a field device holds these read-only, refuses a write to them (E_DATA_NEVER_WRITABLE,
+// keeping its identity). A parameter it holds no bytes for is answered with no data (the driver keeps its value).
 namespace Stubs
 {
     using System;
@@ -18,6 +19,9 @@ namespace Stubs
             .GetFields(BindingFlags.Static | BindingFlags.NonPublic)
             .Where(f => f.Name.EndsWith("_MODE_BLK1_TARGET"))
             .ToDictionary(f => (short)f.GetValue(null), f => (short)((short)f.GetValue(null) + 1));
+
+        private const int DataNeverWritable = 41;
+        private static readonly short[] Identity = { eTLOIdx.TLOIdx___resource_block_2_0_PARAM10_MANUFAC_ID, eTLOIdx.TLOIdx___resource_block_2_0_PARAM11_DEV_TYPE, eTLOIdx.TLOIdx___resource_block_2_0_PARAM12_DEV_REV };
 
         private readonly Dictionary<short, byte[]> m_Values = new Dictionary<short, byte[]>();
         private readonly Dictionary<short, int> m_Failures = new Dictionary<short, int>();
@@ -71,6 +75,7 @@ namespace Stubs
             lock (m_Values)
             {
                 if (m_Failures.TryGetValue(tloId, out int error)) return error;
+                if (Array.IndexOf(Identity, tloId) >= 0) return DataNeverWritable;
                 m_Values[tloId] = (byte[])data.Clone();
                 if (TargetToActual.TryGetValue(tloId, out short actual)) m_Values[actual] = (byte[])data.Clone();
                 if (tloId == eTLOIdx.TLOIdx_DISPLAYTB_0_PARAM14_HMIACCESSCODE)

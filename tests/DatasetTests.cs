@@ -129,12 +129,16 @@ public class DatasetTests : IDisposable
     {
         frame.SetValue(Attr(AlertKey), Offl, 9, null);
         frame.SetValue(Attr(WriteLock), Offl, 2, null);
+        Assert.Equal(eMethodExecStatus.Success, Finished(done => frame.TriggerGetOD(done)));
 
         Assert.Equal(eMethodExecStatus.Success, Finished(done => frame.CopyDataset(Offl, Onl, done)));
         Assert.Equal("9", OnDeviceShown(AlertKey));
         Assert.Equal("2", OnDeviceShown(WriteLock));
         Assert.Equal("9", Shown(AlertKey, Onl));
         Assert.Equal("2", Shown(WriteLock, Onl));
+        // the device keeps its identity (read by the first ident check) through the download
+        Assert.Equal(eMethodExecStatus.Success, Finished(done => frame.TriggerGetOD(done)));
+        Assert.Equal("1", Shown(P.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, Onl));
     }
 
     [Fact]
