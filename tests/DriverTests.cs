@@ -1,6 +1,7 @@
 // The driver as the frame application uses it, on the stand-in device (stubs/): start and stop
 // from the example, online observe and set, the delayed layer, refresh and unit relations online,
-// and device errors; then the order of the device's answer that the DD builtins wait for.
+// and device errors; then the order of the device's answer that the DD builtins wait for, and
+// when the compute thread counts as empty.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -262,5 +263,21 @@ public class DriverTests : IDisposable
         Assert.True(results.TryTake(out result, Wait));
         Assert.Equal(tParamFlags.cParamValid, driver.DeviceInteraction.DevParameterGetFlags(maxNotify) & (tParamFlags.cParamValid | tParamFlags.cParamValInvalid));
         Expect(Attr(maxNotify), Onl, 4);
+    }
+
+    [Fact]
+    public void ComputeThreadIsEmptyOnlyOnceTheObserversOfAnUpdateAreInformed()
+    {
+        // the dataset copy's callback waits for this, as WaitIdle does
+        P name = P.idxParam___DDC_addons_0_LOCAL16___DDC__MethodGUI_MethodName;
+        string shown = null;
+        driver.AttributeComputation.StartObserve(Attr(name), Offl, (value, attrflags, paramflags, attr, dataset) => shown = ((IAttrValueSingleValueBase)value).GetValueString());
+        Assert.True(driver.WaitIdle(Wait));
+        for (int i = 0; i < 200; i++)
+        {
+            driver.DeviceInteraction.SetValue(name, Offl, "v" + i);
+            while (!(driver.DeviceInteraction.AttributeComputationProdCons.IsThreadEmpty && driver.DeviceInteraction.IsThreadEmpty)) { }
+            Assert.Equal("v" + i, shown);
+        }
     }
 }

@@ -119,6 +119,20 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
+        /// True when no attribute waits and no walk runs: the compute thread holds the lock for
+        /// the whole walk. For other threads that wait until the computation is done.
+        /// </summary>
+        internal Boolean IsIdle()
+        {
+            if (!QueueMutex.WaitOne(0))
+                return false;
+            Boolean idle = AttributeComputeListStart[(int)eOnOfflineIdx.offline] == eAttributeIdx.noAttribute
+                && AttributeComputeListStart[(int)eOnOfflineIdx.online] == eAttributeIdx.noAttribute;
+            QueueMutex.ReleaseMutex();
+            return idle;
+        }
+
+        /// <summary>
         /// Counts filled successor slots, not attributes. Each non-empty list counts one less than
         /// its length, so a list holding one attribute adds 0.
         /// </summary>

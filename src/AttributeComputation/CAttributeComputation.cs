@@ -24,6 +24,11 @@ namespace DeviceDriver.AttributeComputation
         {
             get { return m_ComputationQueue.CheckQueueLength(); }
         } 
+
+        internal bool IsComputationQueueIdle
+        {
+            get { return m_ComputationQueue.IsIdle(); }
+        }
         
         private CDeviceDriver.eExecutionMode m_ExecutionMode;
 

@@ -60,7 +60,8 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// True when no request is queued and none is being processed.
+        /// True when no request is queued, none is being processed and no attribute waits for its
+        /// computation.
         /// </summary>
         internal bool IsThreadEmpty
         {
@@ -70,7 +71,8 @@ namespace DeviceDriver.AttributeComputation
                     && m_SetValueQueue.Count == 0 && m_TriggerMethodExecuteQueue.Count == 0
                     && m_UpdateFromDeviceInteractionQueue.Count == 0 && m_EnterExitScopeQueue.Count == 0
                     && m_CopyDatasetQueue.Count == 0 && m_RefreshDatasetQueue.Count == 0
-                    && m_CurrentlyProcessedQueue == CComputeThread.eventArrayIdx.evDefault;
+                    && m_CurrentlyProcessedQueue == CComputeThread.eventArrayIdx.evDefault
+                    && IsComputationQueueIdle;
             }
         }
 
