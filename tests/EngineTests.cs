@@ -204,14 +204,20 @@ public class EngineTests : IDisposable
     public void ValidityMenuItemsAndMaximumValueFollowTheirInputs()
     {
         const A validity = A.attrIdx_FLOWTBP92_0_PARAM21_PROCPARALOWFLOWCUTONVAL_cil_validity_attr;
+        const A secondSum = A.attrIdx_TOTTB_0_PARAM18_TOTSUM2_cil_validity_attr;
         const A menu = A.attrIdx_DTMObjects_0_MENU33_DTM_Lock_MENU_cil_menu_items_attr;
         const A maximum = A.attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0;
         Start();
-        Observe(validity, menu, maximum);
+        Observe(validity, menu, maximum, secondSum);
         Set(P.idxParam_FLOWTBP92_0_PARAM20_PROCPARAASSIGNLOWFLOW, 61440);
         Expect(validity, 0.0);
         Set(P.idxParam_FLOWTBP92_0_PARAM20_PROCPARAASSIGNLOWFLOW, 61457);
         Expect(validity, 1.0);
+        // the second totalizer's sum follows its own assignment
+        Set(P.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, 61440);
+        Expect(secondSum, 0.0);
+        Set(P.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, 61457);
+        Expect(secondSum, 1.0);
         Set(HMI, 61954);
         Expect(menu, "0 2 3 4 5");
         Set(HMI, 61955);

@@ -89,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_TOTTB_0_PARAM18_TOTSUM2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr,eOnOfflineIdx idx)
         {
-			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
+			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
 			me.AttributeInformObservers(attr, idx);

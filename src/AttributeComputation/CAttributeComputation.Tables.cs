@@ -364,7 +364,7 @@ namespace DeviceDriver.AttributeComputation
             E(A.attrIdx_TOTTB_0_PARAM14_TOTUNIT1_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM14_TOTUNIT1_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM15_TOTASSIGN1);
             E(A.attrIdx_TOTTB_0_PARAM16_TOTMODE1_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM16_TOTMODE1_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM15_TOTASSIGN1);
             E(A.attrIdx_TOTTB_0_PARAM17_TOTRST1_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM17_TOTRST1_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM15_TOTASSIGN1);
-            E(A.attrIdx_TOTTB_0_PARAM18_TOTSUM2_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM18_TOTSUM2_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM15_TOTASSIGN1);
+            E(A.attrIdx_TOTTB_0_PARAM18_TOTSUM2_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM18_TOTSUM2_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM20_TOTASSIGN2);
             E(A.attrIdx_TOTTB_0_PARAM19_TOTUNIT2_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM19_TOTUNIT2_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM20_TOTASSIGN2);
             E(A.attrIdx_TOTTB_0_PARAM21_TOTMODE2_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM21_TOTMODE2_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM20_TOTASSIGN2);
             E(A.attrIdx_TOTTB_0_PARAM22_TOTRST2_cil_validity_attr, StartCompute_attrIdx_TOTTB_0_PARAM22_TOTRST2_cil_validity_attr, new CAttrValueBoolean(), P.idxParam_TOTTB_0_PARAM20_TOTASSIGN2);
