@@ -241,7 +241,11 @@ public class EngineTests : IDisposable
         Assert.Equal(2u, ac.ComputationQueueLength);
         ac.AttributeAddToComputationQueueWithoutCheck(TagDesc, Offl);
         Assert.Equal(2u, ac.ComputationQueueLength);
+        // the tail is queued already: added again it is not linked to itself
+        ac.AttributeAddToComputationQueueWithoutCheck(Strategy, Offl);
+        uint withTailAddedAgain = ac.ComputationQueueLength;
         ac.ResumeComputeThread();
+        Assert.Equal(2u, withTailAddedAgain);
 
         Tuple<A, object, tAttributeFlags> call;
         A[] order = Enumerable.Range(0, 3).Select(i => calls.TryTake(out call, Wait) ? call.Item1 : A.noAttribute).ToArray();

@@ -153,8 +153,8 @@ namespace DeviceDriver.AttributeComputation
 
         private Boolean CheckQueueCondition(eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            Boolean condition = (AttributeComputeListNext[(int)idx] == attr);
-            condition = condition | (AttributeComputeListQueue[(int)idx][(int)attr] == eAttributeIdx.noAttribute);
+            Boolean condition = (AttributeComputeListNext[(int)idx] != attr);
+            condition = condition & (AttributeComputeListQueue[(int)idx][(int)attr] == eAttributeIdx.noAttribute);
             return condition;
         }
     }
@@ -245,10 +245,14 @@ namespace DeviceDriver.AttributeComputation
 
                             // compute all sequential Method Exec
                             m_ComputationQueue.QueueLock();
+                            try
+                            {
                             for (eOnOfflineIdx eOfflineOnline = eOnOfflineIdx.offline;
                                  eOfflineOnline <= eOnOfflineIdx.online; eOfflineOnline++)
                             {
                                 eAttributeIdx attr_idx = m_ComputationQueue.DestructiveGetFirst(eOfflineOnline);
+                                try
+                                {
                                 // The walk stops at the first negative index, so the end marker
                                 // noAttribute must convert to a negative int.
                                 while ((int)attr_idx >= 0)
@@ -264,8 +268,19 @@ namespace DeviceDriver.AttributeComputation
                                         attr_idx, eOfflineOnline, "post-compute ");
                                     attr_idx = m_ComputationQueue.DestructiveGetNext(attr_idx, eOfflineOnline);
                                 }
+                                }
+                                finally
+                                {
+                                    // Clear the remaining successor slots so the attributes can be queued again.
+                                    while ((int)attr_idx >= 0)
+                                        attr_idx = m_ComputationQueue.DestructiveGetNext(attr_idx, eOfflineOnline);
+                                }
                             }
-                            m_ComputationQueue.QueueUnlock();
+                            }
+                            finally
+                            {
+                                m_ComputationQueue.QueueUnlock();
+                            }
                         }
 
                         // consume the signalled request and those of all following event kinds
