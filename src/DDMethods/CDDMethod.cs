@@ -294,7 +294,8 @@ namespace DeviceDriver.DDMethods
       }
       public void WaitGetReceivedData(out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags, out int Attr, out global::Types.eOnOfflineIdx Status)
       {
-        _ReceivedEvent.WaitOne();
+        while (_receivedCallbacks.Count == 0)
+          _ReceivedEvent.WaitOne();
         lock(_receivedCallbacks.SyncRoot)
         {
           value      = (global::Types.IAttributeValueBase)     _receivedCallbacks.Dequeue();
@@ -1957,11 +1958,11 @@ internal static void DDMethod_attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdent
     else
     if(o is double)
     {
+      retVal = ((double)o).ToString(Format);
       if(double.IsNegativeInfinity((double)o))
         retVal = "IEEE: -INFINITE";
       if(double.IsPositiveInfinity((double)o))
         retVal = "IEEE: +INFINITE";
-      retVal = ((double)o).ToString(Format);
     }
     else
     if(o is bool)
@@ -4046,6 +4047,11 @@ internal static void DDMethod_attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdent
         {
           System.Threading.Thread.Sleep(100);
           timer = timer + 100;
+          if(timer >= 10000)
+          {
+            retVal = eBIRC.BLTIN_FAIL_COMM_ERROR;
+            break;
+          }
         }
       }
       // restore write-backup list
