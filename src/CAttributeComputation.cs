@@ -14,7 +14,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -22,7 +22,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -30,7 +30,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -38,7 +38,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -46,7 +46,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -54,7 +54,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -62,7 +62,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -70,7 +70,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -78,7 +78,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -86,7 +86,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -94,7 +94,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -102,7 +102,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -110,7 +110,7 @@ namespace DeviceDriver
             {
                 if ((((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0) || ((((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1) && ((((Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0))) && ((((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61955) 
  || (((Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx))).value == 61956))) || (((Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)) ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.DISABLED; else ((Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ALL;
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.isDDS_Cache_Modified);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

@@ -33,7 +33,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM16_L_TYPE_c
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -54,7 +54,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM17_LOW_CUT_
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -75,7 +75,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM18_PV_FTIME
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -96,7 +96,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM25_HI_HI_PR
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -117,7 +117,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM26_HI_HI_LI
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -138,7 +138,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM27_HI_PRI_c
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -159,7 +159,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM28_HI_LIM_c
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -180,7 +180,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM29_LO_PRI_c
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -201,7 +201,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM30_LO_LIM_c
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -222,7 +222,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM31_LO_LO_PR
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -243,7 +243,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM32_LO_LO_LI
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -264,7 +264,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM37_FSAFE_TY
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 
@@ -285,7 +285,7 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM38_FSAFE_VA
 		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
 	}
 
-	me.AttributeDelFlags(attr, idx, tAttributeFlags.FlagMultState2);
+	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 	me.AttributeInformObservers(attr, idx);
 }
 

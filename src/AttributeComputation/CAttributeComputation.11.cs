@@ -24,7 +24,7 @@ namespace DeviceDriver.AttributeComputation {
       // The calculation request is cleared only after the handling value has been written. A clear
       // placed before the write would leave a window where the attribute shows as computed but
       // holds the old value.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       // Observers are informed last, so they see both the new handling value and the cleared
       // request flag. Calling this earlier would hand them a result that is still marked as
       // pending.
@@ -44,7 +44,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
       // The request flag is cleared after the value has been written and before observers are
       // informed, as in every method in this class.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -57,7 +57,7 @@ namespace DeviceDriver.AttributeComputation {
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
       // The flag is cleared only after a result has been written, as in the methods above.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation {
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
       // The flag is cleared only after a result has been written, as in the methods above.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -83,7 +83,7 @@ namespace DeviceDriver.AttributeComputation {
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
       // The flag is cleared after the write, even though the condition here is the short one.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -95,7 +95,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -120,7 +120,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -133,7 +133,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -154,7 +154,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
       // The flag is cleared and observers are informed on all three paths through the nested if,
       // so the request never stays set.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -166,7 +166,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -179,7 +179,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -191,7 +191,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -204,7 +204,7 @@ namespace DeviceDriver.AttributeComputation {
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Operator;
       else
         (((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx)))).value = global::Types.eHandling.handling_Display;
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_calculationRequest);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
   }

@@ -40,9 +40,9 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_10
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Observers are called last, so when they run the handling value is already view or edit and
-    // AF_HANDLING is already cleared. Calling them before either step would let them see the
+    // Dirty is already cleared. Calling them before either step would let them see the
     // previous state.
     me.AttributeInformObservers( attr, idx );
     }
@@ -78,7 +78,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0_
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     me.AttributeInformObservers( attr, idx );
     }
 
@@ -112,8 +112,8 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
-    // AF_HANDLING is cleared after both branches. When the method returns normally the flag is
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
+    // Dirty is cleared after both branches. When the method returns normally the flag is
     // therefore never left set.
     me.AttributeInformObservers( attr, idx );
     }
@@ -148,7 +148,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE4_DECIM
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // The HMI locking parameter is fetched twice, once for each compared value. Both fetches use
     // the same index, and the second runs only when the first did not return 61955.
     me.AttributeInformObservers( attr, idx );
@@ -183,7 +183,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY1_GRAN
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // The mask is 1<<7, which is 128, so the other bits of the actual mode have no effect. Actual
     // modes 0x80 and 0xFF give the same result here, and so do 0x00 and 0x7F.
     me.AttributeInformObservers( attr, idx );
@@ -217,7 +217,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY2_DENY
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Only equality with 1 counts for download active and for the write lock. Any other value,
     // including 2, is treated the same as 0.
     me.AttributeInformObservers( attr, idx );
@@ -251,7 +251,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM13_IO_OPTS_cil_hand
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // The handling object returned by AttributeGetValue is changed in place through its value
     // field. No separate store call follows the assignment.
     me.AttributeInformObservers( attr, idx );
@@ -284,7 +284,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM14_STATUS_OPTS_cil_
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // The method returns void and reports nothing to its caller. Its result is visible only
     // through the attribute value and the observer notification.
     me.AttributeInformObservers( attr, idx );
@@ -317,7 +317,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM15_CHANNEL_cil_hand
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Here HMI locking 61955 together with dataset state 0 is enough for view. The write lock and
     // the actual mode are then not read.
     me.AttributeInformObservers( attr, idx );
@@ -350,7 +350,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM16_L_TYPE_cil_handl
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Edit requires download not equal to 1, plus one of two further conditions. Either HMI
     // locking is outside 61955 and 61956, or the dataset state is nonzero with the write lock not
     // 1 or bit 7 of the actual mode clear.
@@ -384,7 +384,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM17_LOW_CUT_cil_hand
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // The observer call passes the same attr and idx that were written, so only this attribute at
     // this index is announced.
     me.AttributeInformObservers( attr, idx );
@@ -417,7 +417,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM18_PV_FTIME_cil_han
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Nothing is cached between calls. Each call reads the current parameter values again.
     me.AttributeInformObservers( attr, idx );
     }
@@ -449,7 +449,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM25_HI_HI_PRI_cil_ha
         }
 
     // Disable flag multiview
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.AF_HANDLING );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Observers are notified even when the handling value did not change, because nothing compares
     // it with the previous value.
     me.AttributeInformObservers( attr, idx );

@@ -29,7 +29,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
       // The changed flag is cleared before observers are told, so an observer that reads the flags
       // during notification finds the attribute no longer marked changed.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       // Observers are notified on both branches, even when the computed handling equals the
       // previous one.
       me.AttributeInformObservers(attr, idx);
@@ -49,7 +49,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_input_block_3_PARAM28_HI_LIM_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_input_block_3_PARAM29_LO_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_input_block_3_PARAM30_LO_LIM_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_input_block_3_PARAM31_LO_LO_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_input_block_3_PARAM32_LO_LO_LIM_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -128,7 +128,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_input_block_3_PARAM37_FSAFE_TYPE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_input_block_3_PARAM38_FSAFE_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -157,7 +157,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -174,7 +174,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_output_block_0_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -191,7 +191,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_output_block_0_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -205,7 +205,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     private static void StartCompute_attrIdx___analog_output_block_0_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -219,7 +219,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -233,7 +233,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_ONLY;
       else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READ_WRITE;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
   }

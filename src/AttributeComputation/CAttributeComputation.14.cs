@@ -23,7 +23,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
             // Both branches assign the attribute, so the flag is reset after every computation,
             // whatever the result.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are informed only after the new value is stored and the handled flag is
             // cleared. Swapping the two calls would notify while the flag from the previous round
             // is still set.
@@ -42,7 +42,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -56,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -84,7 +84,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -98,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
             // Reached on every path, including the free result when the BLOCK_ERR bit is clear, so
             // observers hear about that result too.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -137,7 +137,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -174,7 +174,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -187,7 +187,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.protected_;
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.free;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttrObserversHaveBeenHandled);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 	}

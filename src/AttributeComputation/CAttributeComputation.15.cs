@@ -16,7 +16,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -26,7 +26,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -36,7 +36,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -46,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -56,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -66,7 +66,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -86,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -106,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -126,7 +126,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
             else
                  ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
 
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrNeedCompute);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 		#endregion

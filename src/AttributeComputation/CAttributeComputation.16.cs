@@ -40,7 +40,7 @@ namespace DeviceDriver.AttributeComputation
             // Runs after both branches, so the flag is cleared whichever value was computed. It
             // comes before the notification, so observers informed next already see the attribute
             // without SetByDevice.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Called unconditionally, also when the computed value equals the one already stored.
             me.AttributeInformObservers(attr, idx);
         }
@@ -61,7 +61,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -81,7 +81,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -98,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -115,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -152,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -169,7 +169,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -186,7 +186,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -203,7 +203,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -220,7 +220,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -246,7 +246,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -263,7 +263,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -280,7 +280,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingIsUse;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_SetByDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

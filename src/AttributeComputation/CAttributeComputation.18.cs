@@ -29,9 +29,9 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     // needs_poll is cleared only after the handling is stored. If a cast in the condition throws,
+     // Dirty is cleared only after the handling is stored. If a cast in the condition throws,
      // the method stops before this line, so the flag stays set and no observer is told.
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      // Observers run last, so they see both the new handling and the cleared flag.
      me.AttributeInformObservers(attr,idx);
      }
@@ -49,7 +49,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -64,7 +64,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -80,7 +80,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -96,7 +96,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -112,7 +112,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -138,7 +138,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
       {
        ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
       }
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -153,7 +153,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -168,7 +168,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -183,7 +183,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -199,7 +199,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -214,7 +214,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 
@@ -229,7 +229,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
       else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
-     me.AttributeDelFlags(attr,idx, (tAttributeFlags) (eAttrFlags.needs_poll) );
+     me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
 

@@ -19,7 +19,7 @@ namespace DeviceDriver.AttributeComputation
                 // readWrite. Write lock 1 with actual mode 0x88 and download 1 hides it, because
                 // 0x88 & 0x80 is 0x80. With actual mode 0x08 and state not 0, the first group is
                 // false and the parameter stays readWrite whatever the rest reads. The result is
-                // written first, then currentAttributeChanged is cleared, and observers are
+                // written first, then Dirty is cleared, and observers are
                 // informed last, so a callback already sees the new value with the flag cleared.
                 if ((
                    (
@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM17_CAS_IN_D2_VALUE_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_PARAM17_CAS_IN_D2_VALUE_handling_attributeValue
@@ -69,7 +69,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM18_CHANNEL_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_PARAM18_CHANNEL_handling_attributeValue
@@ -99,7 +99,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM19_FSTATE_TIME_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_PARAM19_FSTATE_TIME_handling_attributeValue
@@ -129,7 +129,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM20_FSTATE_VAL_D_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_PARAM20_FSTATE_VAL_D_handling_attributeValue
@@ -158,7 +158,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM22_RCAS_IN_D1_STATUS_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_PARAM22_RCAS_IN_D1_STATUS_handling_attributeValue
@@ -187,7 +187,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM22_RCAS_IN_D2_VALUE_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_PARAM22_RCAS_IN_D2_VALUE_handling_attributeValue
@@ -215,7 +215,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM23_SHED_OPT_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_PARAM23_SHED_OPT_handling_attributeValue
@@ -244,7 +244,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_CHAR0___do_character1_BLOCK_TAG_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  0_CHAR0___do_character1_BLOCK_TAG_handling_attributeValue
@@ -275,7 +275,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM2_TAG_DESC_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  FLOWTBP92_0_PARAM2_TAG_DESC_handling_attributeValue
@@ -304,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM3_STRATEGY_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  FLOWTBP92_0_PARAM3_STRATEGY_handling_attributeValue
@@ -333,7 +333,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM4_ALERT_KEY_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  FLOWTBP92_0_PARAM4_ALERT_KEY_handling_attributeValue
@@ -351,7 +351,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK1_TARGET_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  FLOWTBP92_0_PARAM5_MODE_BLK1_TARGET_handling_attributeValue
@@ -381,7 +381,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED_handling_attributeValue
@@ -411,7 +411,7 @@ namespace DeviceDriver.AttributeComputation
                     ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK4_NORMAL_hidden
                 else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
                 // Clear the changed flag
-                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.currentAttributeChanged); 
+                    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
                     me.AttributeInformObservers(attr, idx); 
             }                         //  FLOWTBP92_0_PARAM5_MODE_BLK4_NORMAL_handling_attributeValue

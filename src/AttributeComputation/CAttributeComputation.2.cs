@@ -6,7 +6,7 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 
-		private const tAttributeFlags cAttrFlagsClearedAfterCompute = (tAttributeFlags)4;
+		private const tAttributeFlags cAttrFlagsClearedAfterCompute = tAttributeFlags.Dirty;
 
 		private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM21_PROCPARALOWFLOWCUTONVAL_cil_constant_unit_attr ( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ) {
 		ushort VEFN1;

@@ -33,10 +33,10 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      // The value is written first, then flgNotCalced is cleared, then observers are informed. An
+      // The value is written first, then Dirty is cleared, then observers are informed. An
       // observer that reads the attribute during notification therefore already sees the new
       // handling without the not-calculated flag.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       // Called on every computation. The previous handling is never compared, so observers are
       // told even when the result is unchanged.
       me.AttributeInformObservers(attr, idx);
@@ -69,7 +69,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -169,7 +169,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -194,7 +194,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -219,7 +219,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -244,7 +244,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -269,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -294,7 +294,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -319,7 +319,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -345,7 +345,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -368,7 +368,7 @@ namespace DeviceDriver.AttributeComputation
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgNotCalced);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 

@@ -34,9 +34,9 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 			}
 			// The flag is cleared after the handling is written and before observers are informed,
-			// so every observer sees the computed value with cSET_BY_RUNTIME already removed.
+			// so every observer sees the computed value with Dirty already removed.
 			// Moving this below the notification would let observers see the flag still set.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			// Observers are informed on both branches, including when the computed handling equals
 			// the previous one.
 			me.AttributeInformObservers(attr, idx);
@@ -58,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -98,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -122,7 +122,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
         // The order matches the other attributes: value first, then the flag, then observers.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -166,7 +166,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -187,7 +187,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -207,7 +207,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -227,7 +227,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -246,7 +246,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -267,7 +267,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -287,7 +287,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -308,7 +308,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -329,7 +329,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
         else
           ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.cSET_BY_RUNTIME);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }

@@ -17,7 +17,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -30,7 +30,7 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -48,7 +48,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -64,7 +64,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -128,7 +128,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -160,7 +160,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -192,7 +192,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -208,7 +208,7 @@ namespace DeviceDriver.AttributeComputation {
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -219,7 +219,7 @@ namespace DeviceDriver.AttributeComputation {
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1) // True
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag_MODIFIED_BY_USER);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 

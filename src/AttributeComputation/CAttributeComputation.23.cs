@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
             
             // The obsolete flag is cleared only after the new handling is stored, so the attribute
             // is never marked current while it still holds the previous result.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told last, after both the value and the flags are final. Swapping this
             // with the line above would let an observer read an attribute that is still marked
             // obsolete.
@@ -65,7 +65,7 @@ namespace DeviceDriver.AttributeComputation
             
             // Same order as in every method here: store the value, then clear the flag, then
             // notify.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -88,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
             
             // The flag is cleared on both branches, so an ACTIVE result is also reported as
             // current.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -126,7 +126,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -162,7 +162,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -180,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -202,7 +202,7 @@ namespace DeviceDriver.AttributeComputation
             
             // Same order as above: store the value, clear the obsolete flag, then notify
             // observers.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -220,7 +220,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -238,7 +238,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -259,7 +259,7 @@ namespace DeviceDriver.AttributeComputation
             
             // The flag is cleared here as in the other methods, even though only one parameter was
             // read.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -279,7 +279,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -297,7 +297,7 @@ namespace DeviceDriver.AttributeComputation
             else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
         /// <summary>
@@ -317,7 +317,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ACTIVE;
             
             // The flag is cleared before observers are told, as in every method here.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)AttributeFlags.VALUE_IS_OBSOLETE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
                     }
     }

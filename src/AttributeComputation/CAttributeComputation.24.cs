@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
             // Flag 4 is cleared only after the new value is in place and before observers are
             // told. A notified observer therefore never sees the fresh value with flag 4 still
             // set. This runs on both branches.
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             // Observers are notified on every run, even when the computed value equals the
             // previous one, because nothing here compares old and new.
             me.AttributeInformObservers(attr, idx);
@@ -52,7 +52,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -64,7 +64,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -88,7 +88,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -100,7 +100,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else
                 ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -170,7 +170,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
             else
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
             // As in the handling methods, the value is set first, then flag 4 is cleared, then
             // observers are told. The other validity methods keep this order too.
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
             else
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
             else
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -226,7 +226,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
             else
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
             else
                 ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
-            me.AttributeDelFlags(attr, idx, ((global::Types.tAttributeFlags)(4)));
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -21,7 +21,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM22_HMIASSIGNLINE2, idx)).value == 61959) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM22_HMIASSIGNLINE2, idx)).value == 61964) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM22_HMIASSIGNLINE2, idx)).value == 61613))
 					((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -35,7 +35,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -49,7 +49,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -91,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -133,7 +133,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -147,7 +147,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -161,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -175,7 +175,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -189,7 +189,7 @@ namespace DeviceDriver.AttributeComputation
         {
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -205,7 +205,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 4, tListItemFlags.flItemsQualifiers);
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -220,7 +220,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.flItemsQualifiers);
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -236,7 +236,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 4, tListItemFlags.flItemsQualifiers);
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.flItemsQualifiers);
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -267,7 +267,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.flItemsQualifiers);
 			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value != 61954 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.flItemsQualifiers);
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 5, tListItemFlags.flItemsQualifiers);
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
 
@@ -293,7 +293,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flComputationCode);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         }
 	}
 }

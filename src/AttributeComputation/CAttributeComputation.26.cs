@@ -26,7 +26,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_SaveTransmitDat
@@ -43,7 +43,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_SuperVisionSystemReset
@@ -60,7 +60,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_TotalizerReset_1
@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_TotalizerReset_2
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_TotAllReset
@@ -115,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_TotAssign_1
@@ -133,7 +133,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_TotAssign_2
@@ -151,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_TotUnit_1
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@Refr_TotUnit_2
@@ -185,7 +185,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx, (CAttributeValueBase)devValue.Clone());
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 		}
 
 		//../Source/Codings_Attr/At_Var.c@unit_ai_xd
@@ -232,7 +232,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -260,7 +260,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}

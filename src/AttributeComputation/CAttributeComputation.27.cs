@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
 
             // This runs whether or not the unit changed. It clears the Local flag and informs
             // observers of the unit attribute exactly once.
-            me.AttributeDelFlags(attr , idx , tAttributeFlags.Local);
+            me.AttributeDelFlags(attr , idx , tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr , idx );
         
         }
@@ -195,7 +195,7 @@ namespace DeviceDriver.AttributeComputation
               // the change.
               if( informObserver )
               {
-                me.AttributeDelFlags(attr , idx , tAttributeFlags.Local);
+                me.AttributeDelFlags(attr , idx , tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr , idx );
               }
         
@@ -269,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
                         
             }
 
-            me.AttributeDelFlags(attr , idx , tAttributeFlags.Local);
+            me.AttributeDelFlags(attr , idx , tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr , idx );
         
         }
@@ -310,7 +310,7 @@ namespace DeviceDriver.AttributeComputation
 				
               if( informObserver )
               {
-                me.AttributeDelFlags(attr , idx , tAttributeFlags.Local);
+                me.AttributeDelFlags(attr , idx , tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr , idx );
               }
         
@@ -429,7 +429,7 @@ namespace DeviceDriver.AttributeComputation
 
             // Runs on every path, including an unchanged unit. Observers are informed once, after
             // the dependent values are settled.
-            me.AttributeDelFlags(attr , idx , tAttributeFlags.Local);
+            me.AttributeDelFlags(attr , idx , tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr , idx );
         
         }

@@ -56,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 // Flag 4 is cleared before observers are told. The reason is the direct-dependency
                 // meaning in the inline comment.
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4 /*create_cross_ref_work_block_attr_rel_flags_item_id__CREATE_CROSS_REFERENCES_ATTR_RELATION_FLAGS_DIRECT_DEPENDENCIES*/);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // This always runs, even when no conversion took place, so observers are told about
             // every recomputation of the unit.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)4 /*create_cross_ref_work_block_attr_rel_flags_item_id__CREATE_CROSS_REFERENCES_ATTR_RELATION_FLAGS_DIRECT_DEPENDENCIES*/);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4 /*create_cross_ref_work_block_attr_rel_flags_item_id__CREATE_CROSS_REFERENCES_ATTR_RELATION_FLAGS_DIRECT_DEPENDENCIES*/);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // Flag 4 is cleared and observers are informed on every call, whichever branch was
             // taken.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)4 /*create_cross_ref_work_block_attr_rel_flags_item_id__CREATE_CROSS_REFERENCES_ATTR_RELATION_FLAGS_DIRECT_DEPENDENCIES*/);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -285,7 +285,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4 /*create_cross_ref_work_block_attr_rel_flags_item_id__CREATE_CROSS_REFERENCES_ATTR_RELATION_FLAGS_DIRECT_DEPENDENCIES*/);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -340,7 +340,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)4 /*create_cross_ref_work_block_attr_rel_flags_item_id__CREATE_CROSS_REFERENCES_ATTR_RELATION_FLAGS_DIRECT_DEPENDENCIES*/);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -374,7 +374,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, (tAttributeFlags)4 /*create_cross_ref_work_block_attr_rel_flags_item_id__CREATE_CROSS_REFERENCES_ATTR_RELATION_FLAGS_DIRECT_DEPENDENCIES*/);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

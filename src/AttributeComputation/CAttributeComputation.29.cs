@@ -31,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
           // back the observer notification until the end of this method.
           StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
           // If both values are equal, or newUnit is zero, nothing is converted, discarded or
-          // notified, and the ConditionalSetting flag stays set. For example, 0 in newUnit and 7
+          // notified, and the Dirty flag stays set. For example, 0 in newUnit and 7
           // in oldUnit skip the whole block.
           if (newUnit != oldUnit  && newUnit != 0)
           {
@@ -183,7 +183,7 @@ namespace DeviceDriver.AttributeComputation
               }
             }
             // The flag is cleared before observers are told, so they already see it cleared.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ConditionalSetting);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
           }
         }
@@ -232,7 +232,7 @@ namespace DeviceDriver.AttributeComputation
           // When true, this method notifies observers itself, even if the unit did not change.
           if (informObserver)
           {
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ConditionalSetting);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx); // Inform_Observer
           }
         }
@@ -374,7 +374,7 @@ namespace DeviceDriver.AttributeComputation
               }
             }
             // Cleared before notifying, as in the analog-input handler.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ConditionalSetting);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx); // Inform_Observer
           }
         }
@@ -414,7 +414,7 @@ namespace DeviceDriver.AttributeComputation
           // Only callers passing true get a notification from here. This file always passes false.
           if (informObserver)
           {
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ConditionalSetting);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx); // Inform_Observer
           }
         }
@@ -529,7 +529,7 @@ namespace DeviceDriver.AttributeComputation
               }
             }
             // Cleared before notifying, so observers already see the flag cleared.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ConditionalSetting);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx); // Inform_Observer
           }
         }

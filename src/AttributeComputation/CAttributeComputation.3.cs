@@ -212,7 +212,7 @@ break;
 case 0XF0AD:
   ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 70; break;
 }
-me.AttributeDelFlags(attr, idx, tAttributeFlags.AF_CYCLIC_MASK);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 me.AttributeInformObservers(attr, idx);
 }
 

@@ -74,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// The flag is cleared before observers are told, so a notified observer does not
 				// find the attribute still marked as calculating.
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);				
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);				
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			//flag the value to be unsullied..
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			// Same order as the other computations: the flag is cleared first, then observers are
 			// told.
@@ -160,7 +160,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			//flag the value to be unsullied..
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -213,7 +213,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			//flag the value to be unsullied..
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -266,7 +266,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.Flag_IsLabelValid);
 
 			//flag the value to be unsullied..
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -315,7 +315,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.Flag_IsLabelValid);
 
 			//flag the value to be unsullied..
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -369,7 +369,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			//flag the value to be unsullied..
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -423,7 +423,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 			//flag the value to be unsullied..
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_RUNNING_CALCULATION);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

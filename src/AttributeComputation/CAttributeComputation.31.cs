@@ -53,7 +53,7 @@ static void StartCompute_attrIdx___analog_input_block_0_PARAM5_MODE_BLK4_NORMAL_
 
  	// The recompute flag is cleared only after all eight bits have been applied, so the attribute
  	// is not marked current while its item flags are still half set.
- 	me.AttributeDelFlags (attr, idx, tAttributeFlags.ATTRIBUTE_MUST_RECOMPUTE);
+ 	me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
  	// Observers are informed after the recompute flag is removed, so an observer that reads the
  	// attribute during notification finds it no longer marked for recompute.
  	me.AttributeInformObservers(attr, idx);
@@ -87,7 +87,7 @@ static void StartCompute_attrIdx___analog_input_block_1_PARAM5_MODE_BLK1_TARGET_
 
  	// The recompute flag is removed only for this attribute and this online/offline index. The
  	// other copy keeps its own flag.
- 	me.AttributeDelFlags (attr, idx, tAttributeFlags.ATTRIBUTE_MUST_RECOMPUTE);
+ 	me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
  	me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -118,7 +118,7 @@ static void StartCompute_attrIdx___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL_
 
  	// The actual-mode list of block 1 is now consistent with the permitted mask, so the pending
  	// recompute is cleared for this index.
- 	me.AttributeDelFlags (attr, idx, tAttributeFlags.ATTRIBUTE_MUST_RECOMPUTE);
+ 	me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
  	me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -148,7 +148,7 @@ static void StartCompute_attrIdx___analog_input_block_1_PARAM5_MODE_BLK4_NORMAL_
     	((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)7,(ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
 
  	// Clearing must come before notifying, just as in the other mode lists.
- 	me.AttributeDelFlags (attr, idx, tAttributeFlags.ATTRIBUTE_MUST_RECOMPUTE);
+ 	me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
  	me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -179,7 +179,7 @@ static void StartCompute_attrIdx___analog_input_block_2_PARAM5_MODE_BLK1_TARGET_
 
  	// The target list of block 2 is complete at this point. Clearing the flag here keeps it from
  	// being flagged for recompute after it has already been rebuilt.
- 	me.AttributeDelFlags (attr, idx, tAttributeFlags.ATTRIBUTE_MUST_RECOMPUTE);
+ 	me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
  	me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -211,7 +211,7 @@ static void StartCompute_attrIdx___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL_
 
  	// The actual-mode list of block 2 is treated the same way as the target list. Its flag is
  	// cleared only after all eight bits have been applied.
- 	me.AttributeDelFlags (attr, idx, tAttributeFlags.ATTRIBUTE_MUST_RECOMPUTE);
+ 	me.AttributeDelFlags (attr, idx, tAttributeFlags.Dirty);
  	// Notification for this attribute and index comes last, after its flags are final.
  	me.AttributeInformObservers(attr, idx);
 }

@@ -37,7 +37,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 
     // The invalidated mark is removed only after every item flag has been written. It stays set if
     // any step above throws.
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.flag_invalidated_orange );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Observers are told last, so they read the final visibility and the cleared mark.
     me.AttributeInformObservers( attr, idx );
   }
@@ -63,7 +63,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
     if ( (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED, idx))).value &   128 ) != 0 ) ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags(  7,  7, tListItemFlags.lif_invisible );
 
     // Cleared only once the list is fully rebuilt.
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.flag_invalidated_orange );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Notified after the flags change, so observers see the finished list.
     me.AttributeInformObservers( attr, idx );
   }
@@ -88,7 +88,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
     if ( (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED, idx))).value &   128 ) != 0 ) ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags(  7,  7, tListItemFlags.lif_invisible );
 
     // Cleared only after all eight tests have run.
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.flag_invalidated_orange );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Observers are told last so they read the final item flags.
     me.AttributeInformObservers( attr, idx );
   }
@@ -113,7 +113,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
     if ( (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED, idx))).value &   128 ) != 0 ) ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags(  7,  7, tListItemFlags.lif_invisible );
 
     // Cleared only after the item flags are complete.
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.flag_invalidated_orange );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Notified last so observers see the finished list.
     me.AttributeInformObservers( attr, idx );
   }
@@ -138,7 +138,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
     if ( (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value &   128 ) != 0 ) ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags(  7,  7, tListItemFlags.lif_invisible );
 
     // Cleared only after the list is fully rebuilt.
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.flag_invalidated_orange );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Notified last so observers read the final flags.
     me.AttributeInformObservers( attr, idx );
   }
@@ -164,7 +164,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
     if ( (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value &   128 ) != 0 ) ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags(  7,  7, tListItemFlags.lif_invisible );
 
     // Cleared only once every item flag has been written.
-    me.AttributeDelFlags( attr, idx, tAttributeFlags.flag_invalidated_orange );
+    me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
     // Observers are told last, after the flags and mark are final.
     me.AttributeInformObservers( attr, idx );
   }

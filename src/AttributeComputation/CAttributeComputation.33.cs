@@ -53,7 +53,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The enumerations-changed flag is cleared only after all eight tests have run, so it
             // stays set while the list is only partly rebuilt.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTROBS_FLAG_ENUMS_CHANGED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told last, once the marks and the flag are final, so an observer that
             // reads the list or the flags sees the finished state. Calling this earlier would
             // expose an empty or partial set of suggestions.
@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // Cleared after the eight tests so the flag never drops while the marks are half
             // rebuilt.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTROBS_FLAG_ENUMS_CHANGED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Called last so observers only ever see the completed marks.
             me.AttributeInformObservers(attr, idx);
         }
@@ -131,7 +131,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
             // Flag clearing follows the tests for the same reason as in the target list.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTROBS_FLAG_ENUMS_CHANGED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are informed after the flag is cleared, never before.
             me.AttributeInformObservers(attr, idx);
         }
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
             // Cleared only after the list is fully rebuilt.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTROBS_FLAG_ENUMS_CHANGED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers see the final marks and the cleared flag together.
             me.AttributeInformObservers(attr, idx);
         }
@@ -203,7 +203,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
             // Cleared after all eight tests, as in the other lists.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTROBS_FLAG_ENUMS_CHANGED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Called last so observers see the completed list.
             me.AttributeInformObservers(attr, idx);
         }
@@ -240,7 +240,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
             // The flag is removed only once every item has been tested.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTROBS_FLAG_ENUMS_CHANGED);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are notified last, after the marks and flag are settled.
             me.AttributeInformObservers(attr, idx);
         }

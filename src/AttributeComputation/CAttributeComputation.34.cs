@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
 
            // This flag is cleared only after all eight items are settled, so the attribute is
            // never shown as valid while its list is half rebuilt.
-           me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlgMsk_probablyInvalid );
+           me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
            // Observers are told last, so a single notification carries both the final present
            // flags and the cleared probablyInvalid flag.
            me.AttributeInformObservers( attr, idx );
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
 
            // This is cleared after the last bit test, so the list is complete before the attribute
            // counts as valid.
-           me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlgMsk_probablyInvalid );
+           me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
            // Notifies last, so observers see the finished list.
            me.AttributeInformObservers( attr, idx );
         }
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
            
 
            // This is cleared only once all eight items are settled.
-           me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlgMsk_probablyInvalid );
+           me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
            // Observers are informed after the flag change, so they read the final state.
            me.AttributeInformObservers( attr, idx );
         }
@@ -252,7 +252,7 @@ namespace DeviceDriver.AttributeComputation
            
 
            // This is cleared only after the list is complete.
-           me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlgMsk_probablyInvalid );
+           me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
            // Notifies last, with the list and flags final.
            me.AttributeInformObservers( attr, idx );
         }
@@ -312,7 +312,7 @@ namespace DeviceDriver.AttributeComputation
            
 
            // This is cleared after all eight items are settled.
-           me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlgMsk_probablyInvalid );
+           me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
            // Observers are told last, so they never see a partly built list.
            me.AttributeInformObservers( attr, idx );
         }
@@ -370,7 +370,7 @@ namespace DeviceDriver.AttributeComputation
            
 
            // This is cleared only once the list is complete.
-           me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlgMsk_probablyInvalid );
+           me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
            // Notifies last, with the list and flags final.
            me.AttributeInformObservers( attr, idx );
         }
@@ -429,7 +429,7 @@ namespace DeviceDriver.AttributeComputation
            
 
            // This is cleared after all eight items are settled.
-           me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlgMsk_probablyInvalid );
+           me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
            // Observers are told last, so they read the final list and flags.
            me.AttributeInformObservers( attr, idx );
         }

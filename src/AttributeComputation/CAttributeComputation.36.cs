@@ -547,13 +547,13 @@ namespace DeviceDriver.AttributeComputation
                 builder.Append("): ");
 
                 builder.Append("AttributeFlags: {");
-                if ((attrFlags & tAttributeFlags.observed) != 0)
+                if ((attrFlags & tAttributeFlags.Observed) != 0)
                 {
                     builder.Append("observed :"); builder.Append(AttributeCountObserver(attr,OnOffl).ToString());
                 }
                 else
                     builder.Append("not_observed");
-                if ((attrFlags & tAttributeFlags.dirty) != 0)
+                if ((attrFlags & tAttributeFlags.Dirty) != 0)
                     builder.Append(" dirty");
                 else
                     builder.Append(" uptodate");

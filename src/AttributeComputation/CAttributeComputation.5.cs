@@ -37,7 +37,7 @@ namespace DeviceDriver.AttributeComputation
       // DATASETSTATE 1, WRITE_LOCK 1, actual mode 0x88 (0x88 & 128 = 128) and locking 61956 give
       // RW. The same values with actual mode 0x08 (0x08 & 128 = 0) and no download give RO. Both
       // branches always write a value, so no earlier handling survives a run that gets this far.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Observers are told only after the Invalid flag is removed, so a listener that reads the
       // attribute on notification sees the new handling already without that flag. If any read or
       // cast in the condition throws, execution never reaches these two lines, and the attribute
@@ -71,7 +71,7 @@ namespace DeviceDriver.AttributeComputation
       // This uses the same rule as the tag description. Each handler holds its own copy of the
       // expression, so any change to the rule must be repeated in every method that uses it. That
       // includes the nested copy in the simulate enable handler.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Keep this call after the flag removal. Swapping the two would let observers react while
       // the attribute still carries the Invalid flag.
       me.AttributeInformObservers(attr, idx);
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
       // HMISTATELOCKING can be read twice, both times with the same idx. Every read and the
       // handling write use that one idx, so the decision and its result stay within a single data
       // set.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Listeners hear about this attribute only through this call. Any early return added above
       // it would leave them holding the previous handling.
       me.AttributeInformObservers(attr, idx);
@@ -135,7 +135,7 @@ namespace DeviceDriver.AttributeComputation
       // WRITE_LOCK reads 1, and RO for any other value. DATASETSTATE, the actual mode, the display
       // locking and DOWNLOAD_ACTIVE play no part. So this setting can be RW while bit 128 is clear
       // in the actual mode. It also stays RO during a download whenever WRITE_LOCK is not 1.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Notification follows the flag removal here too, so this handler keeps the same order as
       // its siblings.
       me.AttributeInformObservers(attr, idx);
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
       // mode above. The two mode settings can therefore differ in handling. Example: WRITE_LOCK 1
       // with locking neither 61955 nor 61956 and no download leaves this one RO and the target
       // mode RW.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Observers must run after the flag is cleared so that they read a settled attribute.
       me.AttributeInformObservers(attr, idx);
 
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
 
       // The normal mode uses the shared rule. Its handling depends on MODE_BLK2_ACTUAL, which is a
       // different parameter from the one it describes.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // The notification must stay the last step so that nothing changes the attribute after
       // listeners have been told.
       me.AttributeInformObservers(attr, idx);
@@ -229,7 +229,7 @@ namespace DeviceDriver.AttributeComputation
 
       // The simulate status is not gated on BLOCK_ERR bit 8. Only the enable/disable field below
       // carries that extra condition, so this field can be RW while that bit is clear.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // The notification comes after the flag removal, as in every handler in this file.
       me.AttributeInformObservers(attr, idx);
 
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.RO;
       }
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       me.AttributeInformObservers(attr, idx);
 
 
@@ -300,7 +300,7 @@ namespace DeviceDriver.AttributeComputation
 
       // Both outer branches have assigned the handling by this point, so clearing the Invalid flag
       // never exposes a stale value. That holds whether or not bit 8 is set.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Observers are notified on both paths. A change caused only by BLOCK_ERR bit 8 therefore
       // reaches listeners the same way as one caused by the lock or mode.
       me.AttributeInformObservers(attr, idx);
@@ -331,7 +331,7 @@ namespace DeviceDriver.AttributeComputation
 
       // The upper scale value uses the shared rule. The reads are cast to fixed value classes, and
       // a parameter that returns any other class throws here before the flag removal.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // The notification comes after the flag removal, so listeners see the cleared state.
       me.AttributeInformObservers(attr, idx);
 
@@ -361,7 +361,7 @@ namespace DeviceDriver.AttributeComputation
 
       // The lower scale value follows the same shared rule as the upper one, so both always end up
       // with the same handling.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Keep this after the flag removal so the order matches the sibling handlers.
       me.AttributeInformObservers(attr, idx);
 
@@ -391,7 +391,7 @@ namespace DeviceDriver.AttributeComputation
 
       // The units index follows the shared rule, so it becomes editable exactly when the scale
       // values do.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Listeners are informed last so that they observe the final handling and flags.
       me.AttributeInformObservers(attr, idx);
 
@@ -421,7 +421,7 @@ namespace DeviceDriver.AttributeComputation
 
       // The decimal places setting follows the shared rule as well, so the whole transducer scale
       // group switches between RW and RO together.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // The notification is the final step after the flags are updated.
       me.AttributeInformObservers(attr, idx);
 
@@ -451,7 +451,7 @@ namespace DeviceDriver.AttributeComputation
 
       // The output scale upper value also uses the shared rule. It depends on the same analog
       // input block actual mode as the transducer scale.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid); // remove flags
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); // remove flags
       // Observers are informed only after the Invalid flag has been removed.
       me.AttributeInformObservers(attr, idx);
 

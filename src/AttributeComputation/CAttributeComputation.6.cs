@@ -20,7 +20,7 @@ namespace DeviceDriver.AttributeComputation
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
       // Flag 4 is cleared only after the new handling value has been stored.
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       // Observers are informed last. Any observer that reads the attribute on notification finds
       // the new handling and the flag already cleared.
       me.AttributeInformObservers(attr, idx);
@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -50,7 +50,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -62,7 +62,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -74,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -86,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -98,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -110,7 +110,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -140,7 +140,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -152,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
       // The flag is cleared and observers are notified in the same order as in the other methods,
       // so this method differs only in its condition.
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     /// <summary>
@@ -197,7 +197,7 @@ namespace DeviceDriver.AttributeComputation
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)3;
       else
         ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)1;
-      me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
   }

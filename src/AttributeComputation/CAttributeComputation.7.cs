@@ -35,7 +35,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
             // The dirty-device flag is cleared after the handling is written and before observers
             // are told, so no observer sees the new handling with the flag still set.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are told on every run, even when the handling came out the same as before.
             me.AttributeInformObservers(attr, idx);
         }
@@ -65,7 +65,7 @@ namespace DeviceDriver.AttributeComputation
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
             // Cleared before observers are told, as above.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -92,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
             // Cleared before observers are told, as above.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -169,7 +169,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -221,7 +221,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -272,7 +272,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -298,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -324,7 +324,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -350,7 +350,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
             else 
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagDirtyDevice);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -36,7 +36,7 @@ using global::Types;
 
 	        // The value is set first, then the invalid flag is cleared, then observers are told.
 	        // In this order they read the new handling with the flag already cleared.
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -56,7 +56,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -76,7 +76,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -96,7 +96,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -117,7 +117,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -142,7 +142,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -162,7 +162,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -182,7 +182,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -196,7 +196,7 @@ using global::Types;
 	         // write lock is not 1.
 	         if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -216,7 +216,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -236,7 +236,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -256,7 +256,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -276,7 +276,7 @@ using global::Types;
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
 	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
 
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 
@@ -305,7 +305,7 @@ using global::Types;
 
 	        // Clears the flag and informs observers in the same order as the other methods. This
 	        // runs on every path, including the bit-clear write case.
-	        me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttrIsInvalid/* atrFlagsIsInvalid */);
+	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
 	    }
 		#endregion

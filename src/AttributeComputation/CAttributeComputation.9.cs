@@ -16,7 +16,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -30,7 +30,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -44,7 +44,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -58,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -72,7 +72,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -86,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -100,7 +100,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -128,7 +128,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -142,7 +142,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -170,7 +170,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -184,7 +184,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value 
 					= eHandling.ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.NeedsCheck);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
 			me.AttributeInformObservers(attr, idx);
 		}

@@ -350,7 +350,7 @@ namespace DeviceDriver.AttributeComputation
 				case 32813:  ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 28 ; break;
 				case 32814:  ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 29; break;
 			}
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)0x04);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
 
 		}
@@ -362,7 +362,7 @@ namespace DeviceDriver.AttributeComputation
 				case 1061:  ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 68 ; break;
 				case 1067:  ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 69 ; break;
 			}
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)0x04);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
 
 		}
@@ -374,7 +374,7 @@ namespace DeviceDriver.AttributeComputation
 				case 1061:  ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 68 ; break;
 				case 1067:  ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 69 ; break;
 			}
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)0x04);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
 
 		}

@@ -308,7 +308,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 70;
           break;
       }
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_TRANSIT);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -582,7 +582,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 29;
             break;
         }
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS_TRANSIT);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
   }

@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
             
             // This flag is cleared before the observers are told, so anything they read back
             // already reflects this computation.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ItemsComputedWithDependents);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Observers are notified once, after all eight items and the attribute flag are
             // settled, so they never see a partly rebuilt list.
             me.AttributeInformObservers(attr, idx);
@@ -69,7 +69,7 @@ namespace DeviceDriver.AttributeComputation
             
             // This follows the same order as the other mode lists: clear the flag first, then
             // notify.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ItemsComputedWithDependents);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 64) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6, 6, tListItemFlags.Obsolete);
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7, 7, tListItemFlags.Obsolete);
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ItemsComputedWithDependents);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -122,7 +122,7 @@ namespace DeviceDriver.AttributeComputation
             // eight items for SetItem_Flags(7, 7, …) to address.
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7, 7, tListItemFlags.Obsolete);
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ItemsComputedWithDependents);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -148,7 +148,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 64) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6, 6, tListItemFlags.Obsolete);
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7, 7, tListItemFlags.Obsolete);
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ItemsComputedWithDependents);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion
@@ -172,7 +172,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 64) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(6, 6, tListItemFlags.Obsolete);
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 128) != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags(7, 7, tListItemFlags.Obsolete);
             
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ItemsComputedWithDependents);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             // Notification comes last, after every flag change in this method, just as in the
             // other mode-list computations.
             me.AttributeInformObservers(attr, idx);

@@ -34,7 +34,7 @@ namespace DeviceDriver.AttributeComputation
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
             // Runs after both branches, so the flag is cleared whichever handling was chosen.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             // Called last so observers are notified only after both the handling value and the
             // flags are in their new state.
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -90,7 +90,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -126,7 +126,7 @@ namespace DeviceDriver.AttributeComputation
 
             // Reached on all three outcomes, including the read-write path taken when the
             // BLOCK_ERR bit is clear.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             // Observers are notified even when only the outer check decided the result.
             me.AttributeInformObservers(attr, idx);
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -179,7 +179,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -205,7 +205,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -232,7 +232,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -258,7 +258,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -284,7 +284,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -310,7 +310,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -337,7 +337,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 
@@ -364,7 +364,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_SUBSTITUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
             me.AttributeInformObservers(attr, idx);
 

@@ -249,7 +249,7 @@ namespace DeviceDriver.DDMethods
       }
       internal void myCallBackMethod4GetStatusString(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int Attr, eOnOfflineIdx Status)
       {
-        if((attrflags & tAttributeFlags.cAccActor) == 0)
+        if((attrflags & tAttributeFlags.Dirty) == 0)
           _eventGetStatusString.Set();
       }
 

@@ -61,48 +61,14 @@ namespace Types
     }
 
     /// <summary>
-    /// Attribute flags. Every name cleared right after a computation is Dirty (4).
+    /// Attribute flags. Dirty is cleared right after a computation.
     /// </summary>
     [System.Flags]
     public enum tAttributeFlags : uint
     {
         Constant = 0x01,
         Observed = 0x02,
-        observed = 0x02,
         Dirty = 0x04,
-        dirty = 0x04,
-        flComputationCode = 0x04,
-        cSET_BY_RUNTIME = 0x04,
-        flag_calculationRequest = 0x04,
-        FLAG_CHANGED = 0x04,
-        attrFlag_SetByDevice = 0x04,
-        AF_DATETIME = 0x04,
-        currentAttributeChanged = 0x04,
-        flgNotCalced = 0x04,
-        attrFlag_MODIFIED_BY_USER = 0x04,
-        Invalid = 0x04,
-        flgAttrIsInvalid = 0x04,
-        FLAG_SUBSTITUTE = 0x04,
-        FlagMultState2 = 0x04,
-        ATTROBS_FLAG_ENUMS_CHANGED = 0x04,
-        ConditionalSetting = 0x04,
-        AF_CYCLIC_MASK = 0x04,
-        AF_HANDLING = 0x04,
-        AttrObserversHaveBeenHandled = 0x04,
-        attrNeedCompute = 0x04,
-        attrFlagDirtyDevice = 0x04,
-        NeedsCheck = 0x04,
-        isDDS_Cache_Modified = 0x04,
-        Valid = 0x04,
-        Flags = 0x04,
-        ATTR_RUNNING_CALCULATION = 0x04,
-        attrFlgMsk_probablyInvalid = 0x04,
-        ItemsComputedWithDependents = 0x04,
-        ATTRIBUTE_MUST_RECOMPUTE = 0x04,
-        flag_invalidated_orange = 0x04,
-        Local = 0x04,
-        ATTRIBUTE_FLAGS_TRANSIT = 0x04,
-        cAccActor = 0x04,
         QueuePending = 0x08,
         Consistant = 0x10,
         attrIsvalidGood = 0x20,
@@ -110,16 +76,6 @@ namespace Types
         cValidFlag = 0x40,
         isCyclic = 0x80,
         MAX = 0xFF,
-    }
-
-    public enum AttributeFlags : uint
-    {
-        VALUE_IS_OBSOLETE = 0x04,
-    }
-
-    public enum eAttrFlags : uint
-    {
-        needs_poll = 0x04,
     }
 
     /// <summary>
