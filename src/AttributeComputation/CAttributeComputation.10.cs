@@ -26,11 +26,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM16_L_TYPE_c
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -47,11 +47,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM17_LOW_CUT_
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -68,11 +68,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM18_PV_FTIME
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -89,11 +89,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM25_HI_HI_PR
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -110,11 +110,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM26_HI_HI_LI
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -131,11 +131,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM27_HI_PRI_c
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -152,11 +152,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM28_HI_LIM_c
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -173,11 +173,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM29_LO_PRI_c
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -194,11 +194,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM30_LO_LIM_c
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -215,11 +215,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM31_LO_LO_PR
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -236,11 +236,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM32_LO_LO_LI
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -257,11 +257,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM37_FSAFE_TY
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -278,11 +278,11 @@ static private void StartCompute_attrIdx___analog_input_block_2_PARAM38_FSAFE_VA
 		  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1						//dl
 		)
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeBlockDown;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 	}
 	else
 	{
-		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.idxAttributeFollow;
+		((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 	}
 
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);

@@ -32,27 +32,27 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_10
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
     me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
-    // Observers are called last, so when they run the handling value is already view or edit and
+    // Observers are called last, so when they run the handling value is already READ_WRITE or READ and
     // Dirty is already cleared. Calling them before either step would let them see the
     // previous state.
     me.AttributeInformObservers( attr, idx );
     }
 
 /// <summary>
-/// Sets this attribute's handling to view or edit. The device parameters it reads all use the same
+/// Sets this attribute's handling to READ_WRITE or READ. The device parameters it reads all use the same
 /// index idx, so one decision never mixes online and offline values. Because &amp;&amp; binds
-/// tighter than ||, the rule as coded is: view when download active equals 1, or when the HMI
+/// tighter than ||, the rule as coded is: READ_WRITE when download active equals 1, or when the HMI
 /// locking value is 61955 or 61956 and also either the dataset state is 0 or the write lock is 1
-/// with bit 7 of the actual mode set. Every other combination gives edit.
+/// with bit 7 of the actual mode set. Every other combination gives READ.
 /// </summary>
 static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
                                         {
@@ -70,11 +70,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0_
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -83,9 +83,9 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0_
     }
 
 /// <summary>
-/// Example: dataset state 0, HMI locking 61955 and download 0 give view. Dataset state 2, write
-/// lock 1, actual mode 0x80 and HMI locking 61956 also give view. The same values with actual mode
-/// 0x7F give edit, because bit 7 is clear. HMI locking 0 with download 0 always gives edit,
+/// Example: dataset state 0, HMI locking 61955 and download 0 give READ_WRITE. Dataset state 2, write
+/// lock 1, actual mode 0x80 and HMI locking 61956 also give READ_WRITE. The same values with actual mode
+/// 0x7F give READ, because bit 7 is clear. HMI locking 0 with download 0 always gives READ,
 /// whatever the other three parameters hold.
 /// </summary>
 static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -104,11 +104,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -140,11 +140,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE4_DECIM
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -175,11 +175,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY1_GRAN
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -190,8 +190,8 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY1_GRAN
     }
 
 /// <summary>
-/// The download check sits outside the lock group. An active download therefore forces view even
-/// when the dataset state, write lock and HMI locking would otherwise allow edit.
+/// The download check sits outside the lock group. An active download therefore forces READ_WRITE even
+/// when the dataset state, write lock and HMI locking would otherwise give READ.
 /// </summary>
 static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY2_DENY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
                                         {
@@ -209,11 +209,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY2_DENY
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -243,11 +243,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM13_IO_OPTS_cil_hand
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -258,7 +258,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM13_IO_OPTS_cil_hand
     }
 
 /// <summary>
-/// STATUS_OPTS uses the same view or edit rule as the OUT_SCALE2_EU_0 method.
+/// STATUS_OPTS uses the same READ_WRITE or READ rule as the OUT_SCALE2_EU_0 method.
 /// </summary>
 static void StartCompute_attrIdx___analog_input_block_3_PARAM14_STATUS_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
                                         {
@@ -276,11 +276,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM14_STATUS_OPTS_cil_
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -309,16 +309,16 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM15_CHANNEL_cil_hand
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
     me.AttributeDelFlags( attr, idx, tAttributeFlags.Dirty );
-    // Here HMI locking 61955 together with dataset state 0 is enough for view. The write lock and
+    // Here HMI locking 61955 together with dataset state 0 is enough for READ_WRITE. The write lock and
     // the actual mode are then not read.
     me.AttributeInformObservers( attr, idx );
     }
@@ -342,11 +342,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM16_L_TYPE_cil_handl
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -376,11 +376,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM17_LOW_CUT_cil_hand
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -409,11 +409,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM18_PV_FTIME_cil_han
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview
@@ -423,7 +423,7 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM18_PV_FTIME_cil_han
     }
 
 /// <summary>
-/// HI_HI_PRI follows the shared rule, including the download override that forces view.
+/// HI_HI_PRI follows the shared rule, including the download override that forces READ_WRITE.
 /// </summary>
 static void StartCompute_attrIdx___analog_input_block_3_PARAM25_HI_HI_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
                                         {
@@ -441,11 +441,11 @@ static void StartCompute_attrIdx___analog_input_block_3_PARAM25_HI_HI_PRI_cil_ha
         // or DTMObjects - Download active == active
         ( ( ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx )).value == 1 ) ) )
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.view; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ_WRITE; //AttributeSetFlags multiview
         }
     else
         {
-        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.edit; //AttributeSetFlags multiview
+        (((CAttrValueHandling)me.AttributeGetValue( attr, idx ))).value = eHandling.READ; //AttributeSetFlags multiview
         }
 
     // Disable flag multiview

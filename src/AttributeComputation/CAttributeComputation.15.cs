@@ -12,9 +12,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM12_XD_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -22,9 +22,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM12_XD_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -32,9 +32,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM13_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -42,9 +42,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM13_GRANT_DENY2_DENY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -52,9 +52,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM14_IO_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -62,9 +62,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM15_STATUS_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -72,9 +72,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM18_SP_RATE_DN_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -82,9 +82,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM19_SP_RATE_UP_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -92,9 +92,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM22_CHANNEL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -102,9 +102,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM23_FSTATE_TIME_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -112,9 +112,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM24_FSTATE_VAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -122,9 +122,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM26_RCAS_IN1_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);
@@ -132,9 +132,9 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx___analog_output_block_0_PARAM26_RCAS_IN2_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             if ( ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||  ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F203 || ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 0x0000F204)) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadonly;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
             else
-                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eReadWrite;
+                 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr,idx);

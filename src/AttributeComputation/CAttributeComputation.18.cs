@@ -15,20 +15,20 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
      /// <summary>
      /// Sets the handling of MODE_BLK.NORMAL for one dataset index. Example: DATASETSTATE 1,
      /// WRITE_LOCK 1, actual mode 136 (136 &amp; 128 = 128), HMISTATELOCKING 61956, DOWNLOAD_ACTIVE
-     /// 0 gives eOPR. The same inputs with HMISTATELOCKING 61954 give eNOT_ENABLE.
+     /// 0 gives READ_WRITE. The same inputs with HMISTATELOCKING 61954 give READ.
      /// </summary>
      static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)   {
       // && binds tighter than ||, so this reads ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && actual
       // mode has bit 128)) && HMISTATELOCKING is 61955 or 61956) || DOWNLOAD_ACTIVE == 1.
-      // DOWNLOAD_ACTIVE == 1 alone gives eOPR whatever the other values are. The locking test
+      // DOWNLOAD_ACTIVE == 1 alone gives READ_WRITE whatever the other values are. The locking test
       // always applies to the first group, whichever of its two branches holds.
       if ( ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0) || 
         ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1)  && 
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      // Dirty is cleared only after the handling is stored. If a cast in the condition throws,
      // the method stops before this line, so the flag stays set and no observer is told.
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
@@ -47,8 +47,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -62,8 +62,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -78,8 +78,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -94,8 +94,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -110,8 +110,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -122,7 +122,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
      /// </summary>
      static void StartCompute_attrIdx___discrete_output_block_0_PARAM10_SIMULATE_D5_ENABLE_DISABLE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)   {
       // Only this handler is gated by bit value 8 of the resource block BLOCK_ERR. While that bit
-      // is clear the result is eNOT_ENABLE, even with DOWNLOAD_ACTIVE at 1. Example: BLOCK_ERR 12
+      // is clear the result is READ, even with DOWNLOAD_ACTIVE at 1. Example: BLOCK_ERR 12
       // gives 12 & 8 = 8, so the inner rule decides; BLOCK_ERR 4 gives 0, so the else branch runs.
       if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR,idx)).value & (uint) 8  )!= 0 /* TRUE */)     {
        // Same rule as the other handlers, reached only when the BLOCK_ERR bit is set.
@@ -131,12 +131,12 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
            ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
          ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
          (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))      ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-       else      ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))      ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+       else      ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
       }
       else
       {
-       ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+       ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
       }
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
@@ -151,8 +151,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -166,8 +166,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -181,8 +181,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -197,8 +197,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -212,8 +212,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }
@@ -227,8 +227,8 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & (uint) 128  )!= 0 /* TRUE */)) ) && 
         ( (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61955) || 
         (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING,idx)).value == 61956) ) ||
-        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eOPR;
-      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eNOT_ENABLE;
+        (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1))     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
+      else     ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ;
      me.AttributeDelFlags(attr,idx, tAttributeFlags.Dirty );
      me.AttributeInformObservers(attr,idx);
      }

@@ -4,7 +4,7 @@ namespace DeviceDriver.AttributeComputation
     {
         #region --- StartCompute_attr handling sub functions ---
         /// <summary>
-        /// Sets the handling attribute of this parameter to either unvisible or readWrite, never
+        /// Sets the handling attribute of this parameter to either READ_WRITE or READ, never
         /// anything else. Every input is read with the same idx, so the online and offline datasets
         /// can each end up with a different handling. The casts throw InvalidCastException if a
         /// parameter value is not of the expected attribute type.
@@ -14,11 +14,11 @@ namespace DeviceDriver.AttributeComputation
                 // Despite the indentation, the download-active test sits inside the second group,
                 // so the rule is (dataset state is 0, or write lock is 1 with bit 0x80 set in the
                 // actual mode) and (display locking is 0xf203 or 0xf204, or download active is 1).
-                // Download active alone never hides the parameter. Examples: state 0 with locking
-                // 0xf203 hides it. State 0 with another locking value and download 0 leaves it
-                // readWrite. Write lock 1 with actual mode 0x88 and download 1 hides it, because
+                // Download active alone never makes the parameter READ_WRITE. Examples: state 0 with locking
+                // 0xf203 makes it READ_WRITE. State 0 with another locking value and download 0 leaves it
+                // READ. Write lock 1 with actual mode 0x88 and download 1 make it READ_WRITE, because
                 // 0x88 & 0x80 is 0x80. With actual mode 0x08 and state not 0, the first group is
-                // false and the parameter stays readWrite whatever the rest reads. The result is
+                // false and the parameter stays READ whatever the rest reads. The result is
                 // written first, then Dirty is cleared, and observers are
                 // informed last, so a callback already sees the new value with the flag cleared.
                 if ((
@@ -35,8 +35,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM17_CAS_IN_D2_VALUE_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_PARAM17_CAS_IN_D2_VALUE_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -66,8 +66,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM18_CHANNEL_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_PARAM18_CHANNEL_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -79,9 +79,9 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___discrete_output_block_0_PARAM19_FSTATE_TIME_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx @attr, global::Types.eOnOfflineIdx idx)
         {
-                // Hidden only when both groups hold. For example, write lock 1 with actual mode
-                // 0x80 and locking 0xf204 hides it, but the same values with write lock 0 and
-                // state not 0 leave it readWrite.
+                // READ_WRITE only when both groups hold. For example, write lock 1 with actual mode
+                // 0x80 and locking 0xf204 make it READ_WRITE, but the same values with write lock 0 and
+                // state not 0 leave it READ.
                 if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
@@ -96,8 +96,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM19_FSTATE_TIME_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_PARAM19_FSTATE_TIME_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
         {
                 // The second group is an OR of three tests: the two display locking values and
                 // download active 1. The first group must also be true for the attribute to become
-                // unvisible.
+                // READ_WRITE.
                 if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
@@ -126,8 +126,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM20_FSTATE_VAL_D_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_PARAM20_FSTATE_VAL_D_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -155,8 +155,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM22_RCAS_IN_D1_STATUS_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_PARAM22_RCAS_IN_D1_STATUS_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -184,8 +184,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM22_RCAS_IN_D2_VALUE_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_PARAM22_RCAS_IN_D2_VALUE_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -197,7 +197,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___discrete_output_block_0_PARAM23_SHED_OPT_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx @attr, global::Types.eOnOfflineIdx idx)
         {
                 // Grouping is (state 0 or (write lock 1 and actual bit 0x80)) and (locking 0xf203
-                // or 0xf204 or download 1). Anything else yields readWrite.
+                // or 0xf204 or download 1). Anything else yields READ.
                 if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
@@ -212,8 +212,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_PARAM23_SHED_OPT_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_PARAM23_SHED_OPT_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -241,8 +241,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // _0_CHAR0___do_character1_BLOCK_TAG_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // _0_CHAR0___do_character1_BLOCK_TAG_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx @attr, global::Types.eOnOfflineIdx idx)
         {
                 // Hidden when (state 0 or (write lock 1 and FLOWTBP92 actual bit 0x80)) and
-                // (locking 0xf203 or 0xf204 or download 1). Otherwise it is readWrite.
+                // (locking 0xf203 or 0xf204 or download 1). Otherwise it is READ.
                 if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
@@ -272,8 +272,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM2_TAG_DESC_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // FLOWTBP92_0_PARAM2_TAG_DESC_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -301,8 +301,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM3_STRATEGY_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // FLOWTBP92_0_PARAM3_STRATEGY_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -314,8 +314,8 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx @attr, global::Types.eOnOfflineIdx idx)
         {
-                // Download active 1 only hides this parameter when the first group also holds.
-                // With state not 0 and write lock 0, it stays readWrite during a download.
+                // Download active 1 only makes this parameter READ_WRITE when the first group also holds.
+                // With state not 0 and write lock 0, it stays READ during a download.
                 if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
@@ -330,8 +330,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM4_ALERT_KEY_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // FLOWTBP92_0_PARAM4_ALERT_KEY_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -340,16 +340,16 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// Unlike the other handlers, target mode depends only on the resource block write lock.
         /// Dataset state, actual mode, display locking and download active are not read. Write lock
-        /// 1 makes it unvisible, and any other value makes it readWrite.
+        /// 1 makes it READ_WRITE, and any other value makes it READ.
         /// </summary>
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx @attr, global::Types.eOnOfflineIdx idx)
         {
-                // Exactly 1 hides it. Values 0, 2 or any other leave it readWrite.
+                // Exactly 1 makes it READ_WRITE. Values 0, 2 or any other leave it READ.
                 if (
                    (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                 )
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK1_TARGET_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // FLOWTBP92_0_PARAM5_MODE_BLK1_TARGET_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -362,7 +362,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx @attr, global::Types.eOnOfflineIdx idx)
         {
                 // Grouping is (state 0 or (write lock 1 and FLOWTBP92 actual bit 0x80)) and
-                // (locking 0xf203 or 0xf204 or download 1). The attribute is unvisible only when
+                // (locking 0xf203 or 0xf204 or download 1). The attribute is READ_WRITE only when
                 // both groups are true.
                 if ((
                    (
@@ -378,8 +378,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // FLOWTBP92_0_PARAM5_MODE_BLK3_PERMITTED_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers
@@ -392,8 +392,8 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx @attr, global::Types.eOnOfflineIdx idx)
         {
                 // Example: state 1, write lock 1, actual mode 0x80, locking 0xf203. Both groups
-                // are true, so the attribute becomes unvisible. With locking at another value and
-                // download 0, it becomes readWrite.
+                // are true, so the attribute becomes READ_WRITE. With locking at another value and
+                // download 0, it becomes READ.
                 if ((
                    (
                       (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x0u)
@@ -408,8 +408,8 @@ namespace DeviceDriver.AttributeComputation
                          )) 
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE), (global::Types.eOnOfflineIdx)idx)).value == (uint)0x1u)
                    ))
-                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.unvisible;  // FLOWTBP92_0_PARAM5_MODE_BLK4_NORMAL_hidden
-                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.readWrite ; 
+                    ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ_WRITE;  // FLOWTBP92_0_PARAM5_MODE_BLK4_NORMAL_hidden
+                else ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = (global::Types.eHandling)global::Types.eHandling.READ ; 
                 // Clear the changed flag
                     me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty); 
                 // Inform observers

@@ -20,7 +20,7 @@ namespace DeviceDriver.AttributeComputation
       eOnOfflineIdx idx)
     {
       // Example: dataset state 3, write lock 1 and actual mode 0x81 give 0x81 & 128 = 128, so the
-      // result is ReadOnly. With actual mode 0x01 the mask yields 0 and the result is ReadWrite.
+      // result is READ_WRITE. With actual mode 0x01 the mask yields 0 and the result is READ.
       // Each DevParameterGetValue result must be of the type it is cast to, and the attribute
       // value must be a CAttrValueHandling. Otherwise `as` yields null and `.value` throws
       // NullReferenceException. Every read uses the same idx as the attribute being computed.
@@ -28,8 +28,8 @@ namespace DeviceDriver.AttributeComputation
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0 ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as CAttrValueEnum1).value == 1 &&
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK2_ACTUAL, idx) as CAttrValueBitEnum1).value & 128) != 0
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -43,9 +43,9 @@ namespace DeviceDriver.AttributeComputation
     }
 
     /// <summary>
-    /// Handling for PARAM14. The result is ReadOnly when ((dataset state 0 or (write lock 1 and
+    /// Handling for PARAM14. The result is READ_WRITE when ((dataset state 0 or (write lock 1 and
     /// mode bit 128)) and display locking is 61955 or 61956), or when a download is active.
-    /// Otherwise it is ReadWrite. The download check stands alone, so it locks the parameter
+    /// Otherwise it is READ. The download check stands alone, so it makes the parameter READ_WRITE
     /// whatever the other states are.
     /// </summary>
     private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr(
@@ -53,9 +53,9 @@ namespace DeviceDriver.AttributeComputation
       eAttributeIdx attr,
       eOnOfflineIdx idx)
     {
-      // Example: dataset state 0, display locking 61955 and download 0 give ReadOnly. The same
-      // inputs with display locking 0 give ReadWrite, because the lock group needs one of the two
-      // display locking values. Any state with download 1 gives ReadOnly. Display locking is
+      // Example: dataset state 0, display locking 61955 and download 0 give READ_WRITE. The same
+      // inputs with display locking 0 give READ, because the lock group needs one of the two
+      // display locking values. Any state with download 1 gives READ_WRITE. Display locking is
       // fetched twice, both times with the same idx.
       var __attrValue =
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0 ||
@@ -64,8 +64,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -89,8 +89,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -114,8 +114,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -139,8 +139,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -164,8 +164,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -189,8 +189,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -214,8 +214,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -239,8 +239,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -264,8 +264,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -289,8 +289,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -314,8 +314,8 @@ namespace DeviceDriver.AttributeComputation
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61955 ||
          (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956) ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -325,23 +325,23 @@ namespace DeviceDriver.AttributeComputation
 
     /// <summary>
     /// Handling for PARAM29, with a narrower rule than PARAM14 to PARAM28. The lock group must hold
-    /// and display locking must be exactly 61956. The value 61955 leaves it ReadWrite, and download
-    /// activity is not read, so a running download alone does not make this parameter read-only.
+    /// and display locking must be exactly 61956. The value 61955 leaves it READ, and download
+    /// activity is not read, so a running download alone does not make this parameter READ_WRITE.
     /// </summary>
     private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM29_SENSSONICPARACALIBRATIONFACTOR_cil_handling_attr(
       CAttributeComputation me,
       eAttributeIdx attr,
       eOnOfflineIdx idx)
     {
-      // Example: dataset state 0, display locking 61955 and download 1 give ReadWrite. The same
-      // inputs with display locking 61956 give ReadOnly.
+      // Example: dataset state 0, display locking 61955 and download 1 give READ. The same
+      // inputs with display locking 61956 give READ_WRITE.
       var __attrValue =
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0 ||
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as CAttrValueEnum1).value == 1 &&
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK2_ACTUAL, idx) as CAttrValueBitEnum1).value & 128) != 0) &&
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       
@@ -363,8 +363,8 @@ namespace DeviceDriver.AttributeComputation
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as CAttrValueEnum1).value == 1 &&
         ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK2_ACTUAL, idx) as CAttrValueBitEnum1).value & 128) != 0) &&
         (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx) as CAttrValueEnum2).value == 61956
-        ? new Types.CAttrValueHandling((global::Types.eHandling.ReadOnly))
-        : new Types.CAttrValueHandling((global::Types.eHandling.ReadWrite));
+        ? new Types.CAttrValueHandling((global::Types.eHandling.READ_WRITE))
+        : new Types.CAttrValueHandling((global::Types.eHandling.READ));
 
       (me.AttributeGetValue(attr, idx) as Types.CAttrValueHandling).value = __attrValue.value;
       

@@ -27,11 +27,11 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) &&
 				((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 			}
 			// The flag is cleared after the handling is written and before observers are informed,
 			// so every observer sees the computed value with Dirty already removed.
@@ -52,11 +52,11 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) &&
 				((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
@@ -72,11 +72,11 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) &&
 				((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
@@ -92,11 +92,11 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) &&
 				((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 			}
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
@@ -118,9 +118,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         // The order matches the other attributes: value first, then the flag, then observers.
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
@@ -140,9 +140,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -163,9 +163,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -184,9 +184,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -204,9 +204,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -224,9 +224,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -243,9 +243,9 @@ namespace DeviceDriver.AttributeComputation
         // running download are never read, so the target stays read/write during a download unless
         // the write lock is 1.
         if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1))
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -264,9 +264,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -284,9 +284,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -305,9 +305,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }
@@ -326,9 +326,9 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ||
           ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
      
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
         else
-          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+          ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
         me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
         me.AttributeInformObservers(attr, idx);
       }

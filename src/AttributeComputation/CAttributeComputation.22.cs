@@ -15,8 +15,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956 ) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -28,8 +28,8 @@ namespace DeviceDriver.AttributeComputation {
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
           && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000)))// Target_Access
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -39,15 +39,15 @@ namespace DeviceDriver.AttributeComputation {
     private static void StartCompute_attrIdx_DISPLAYTB_0_PARAM16_HMIPRIVATECODE_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956 ) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       else if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, (eOnOfflineIdx)idx)).value == 0 // 0 == Disabled
           || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1 // True
           && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK2_ACTUAL, (eOnOfflineIdx)idx)).value & 0x00000080) != 0x00000000))// Target_Access
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -62,8 +62,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -78,8 +78,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -94,8 +94,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -110,8 +110,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -126,8 +126,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -142,8 +142,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -158,8 +158,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -174,8 +174,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -190,8 +190,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -206,8 +206,8 @@ namespace DeviceDriver.AttributeComputation {
           && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61955 // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACTIVE
           || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, (eOnOfflineIdx)idx)).value == 61956) // SMC_DE_IN__HMILOCALSTATELOCKING____ALARMACKNOWLEDGED
           || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, (eOnOfflineIdx)idx)).value == 1) // SMC_EN__DOWNLOAD_ACTIVE__INACTIVE
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }
@@ -217,8 +217,8 @@ namespace DeviceDriver.AttributeComputation {
     private static void StartCompute_attrIdx_DIAGTB_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx)eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, (eOnOfflineIdx)idx)).value == 1) // True
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.disable;
-      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.write;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+      else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
       me.AttributeInformObservers(attr, idx);
     }

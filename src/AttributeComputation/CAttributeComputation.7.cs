@@ -21,8 +21,8 @@ namespace DeviceDriver.AttributeComputation
             // being 0xF203 or 0xF204, and F is the download flag. A data-set state of 0 or a write
             // lock therefore switches handling off only together with one of those two display
             // lock values, while the download flag switches it off on its own. Example: state 0, a
-            // display lock other than 0xF203/0xF204 and no download give handlingNormal; the same
-            // with display lock 0xF204 gives handlingOFF.
+            // display lock other than 0xF203/0xF204 and no download give READ; the same
+            // with display lock 0xF204 gives READ_WRITE.
             if( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 /* muss-Bedingung */ ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 &&
                 (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0) &&
@@ -30,9 +30,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The dirty-device flag is cleared after the handling is written and before observers
             // are told, so no observer sees the new handling with the flag still set.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -61,9 +61,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // Cleared before observers are told, as above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -88,9 +88,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // Cleared before observers are told, as above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -115,9 +115,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -140,9 +140,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -166,9 +166,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -192,9 +192,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -218,9 +218,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -244,9 +244,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -269,9 +269,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -295,9 +295,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -321,9 +321,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -347,9 +347,9 @@ namespace DeviceDriver.AttributeComputation
                  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 0xF204)  ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             ) 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingOFF;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
             else 
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.handlingNormal;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }

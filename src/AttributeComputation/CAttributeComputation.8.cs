@@ -32,7 +32,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        // The value is set first, then the invalid flag is cleared, then observers are told.
 	        // In this order they read the new handling with the flag already cleared.
@@ -54,7 +54,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -74,7 +74,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -94,7 +94,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -115,7 +115,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -140,7 +140,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -160,7 +160,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -180,7 +180,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -194,7 +194,7 @@ using global::Types;
 	         // Dataset state, display locking, actual mode and an active download are not
 	         // consulted. The target mode therefore stays writable during a download whenever the
 	         // write lock is not 1.
-	         if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -214,7 +214,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -234,7 +234,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -254,7 +254,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -274,7 +274,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty/* atrFlagsIsInvalid */);
 	        me.AttributeInformObservers(attr, idx);
@@ -301,7 +301,7 @@ using global::Types;
 	         		||	(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956 )
 	         	)
 	         	||	(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )
-	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingRead; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.attrHandlingWrite;
+	         ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ; else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
 	        // Clears the flag and informs observers in the same order as the other methods. This
 	        // runs on every path, including the bit-clear write case.

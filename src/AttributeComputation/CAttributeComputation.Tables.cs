@@ -43,7 +43,7 @@ namespace DeviceDriver.AttributeComputation
             }
             void H(A attr, tStartCompute startCompute, params P[] req)
             {
-                E(attr, startCompute, new CAttrValueHandling((eHandling)1), req);
+                E(attr, startCompute, new CAttrValueHandling(eHandling.READ), req);
             }
             void U(A attr, tStartCompute startCompute, tUnitRelationCondCompute cond, params P[] req)
             {

@@ -30,8 +30,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             // Runs after both branches, so the flag is cleared whichever handling was chosen.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -60,8 +60,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -87,8 +87,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -120,9 +120,9 @@ namespace DeviceDriver.AttributeComputation
                     ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                     )
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-                else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+                else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             // Reached on all three outcomes, including the read-write path taken when the
             // BLOCK_ERR bit is clear.
@@ -150,8 +150,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -176,8 +176,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -202,8 +202,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -229,8 +229,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -255,8 +255,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -281,8 +281,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -307,8 +307,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -334,8 +334,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 
@@ -361,8 +361,8 @@ namespace DeviceDriver.AttributeComputation
                 ((((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955) || (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956)) ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_ONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.cREAD_WRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 

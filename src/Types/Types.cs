@@ -14,50 +14,12 @@ namespace Types
     }
 
     /// <summary>
-    /// The name written when a handling condition holds is 3, the name of its else branch is 1.
+    /// Handling of a parameter: READ_WRITE when its handling condition holds, else READ.
     /// </summary>
     public enum eHandling
     {
-        ALL = 1,
-        ReadPermitted = 1,
-        RO = 1,
-        handlingNormal = 1,
-        attrHandlingWrite = 1,
-        ReadWrite = 1,
-        idxAttributeFollow = 1,
-        handling_Display = 1,
-        edit = 1,
-        HANDLING_READ_WRITE = 1,
-        free = 1,
-        eReadWrite = 1,
-        handlingIsUse = 1,
-        HND_ENABLED = 1,
-        eNOT_ENABLE = 1,
-        readWrite = 1,
-        cREAD_WRITE = 1,
-        write = 1,
-        ACTIVE = 1,
-
-        DISABLED = 3,
-        ReadRestricted = 3,
-        RW = 3,
-        handlingOFF = 3,
-        attrHandlingRead = 3,
-        ReadOnly = 3,
-        idxAttributeBlockDown = 3,
-        handling_Operator = 3,
-        view = 3,
-        HANDLING_READ_ONLY = 3,
-        protected_ = 3,
-        eReadonly = 3,
-        notManageable = 3,
-        HND_DENY_COMMAND = 3,
-        eOPR = 3,
-        unvisible = 3,
-        cREAD = 3,
-        cREAD_ONLY = 3,
-        disable = 3,
-        LOCKED = 3,
+        READ = 1,
+        READ_WRITE = 3,
     }
 
     /// <summary>
