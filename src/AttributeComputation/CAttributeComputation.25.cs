@@ -279,7 +279,7 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_FLOWTBP92_0_REFRESH1_Refr_SuperVisionSimMeasVar_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.OffLineIdx) 
+            if (idx == eOnOfflineIdx.online) 
             {
                 if (me.m_DeviceInteraction.RefreshMode != 1)
                 {
@@ -304,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_FLOWTBP92_0_REFRESH2_Refr_SysUnitVolFlow_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.OffLineIdx) 
+            if (idx == eOnOfflineIdx.online) 
             {
                 if (me.m_DeviceInteraction.RefreshMode != 1)
                 {
@@ -330,7 +330,7 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_FLOWTBP92_0_REFRESH3_UnitRefr_SYSUNITFLOWSPEED_Unit_Relation_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.OffLineIdx) 
+            if (idx == eOnOfflineIdx.online) 
             {
                 if (me.m_DeviceInteraction.RefreshMode != 1)
                 {
@@ -358,7 +358,7 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_FLOWTBP92_0_REFRESH4_UnitRefr_SYSUNITNOMINALDIAMETER_Unit_Relation_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.OffLineIdx) 
+            if (idx == eOnOfflineIdx.online) 
             {
                 if (me.m_DeviceInteraction.RefreshMode != 1)
                 {
@@ -383,7 +383,7 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_DISPLAYTB_0_REFRESH1_Refr_HmiAccessCode_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.OffLineIdx) 
+            if (idx == eOnOfflineIdx.online) 
             {
                 if (me.m_DeviceInteraction.RefreshMode != 1)
                 {
@@ -410,7 +410,7 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_DISPLAYTB_0_REFRESH2_Refr_HmiPrivateCode_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.OffLineIdx) 
+            if (idx == eOnOfflineIdx.online) 
             {
                 if (me.m_DeviceInteraction.RefreshMode != 1)
                 {

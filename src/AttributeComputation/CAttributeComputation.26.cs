@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_HmiTestDisplay
 		private static void StartCompute_attrIdx_DISPLAYTB_0_REFRESH3_Refr_HmiTestDisplay_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM18_HMITST, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -32,7 +32,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_SaveTransmitDat
 		private static void StartCompute_attrIdx_DIAGTB_0_REFRESH1_Refr_SaveTransmitDat_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DIAGTB_0_PARAM19_QUICKSETUPTRANSMDAT, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -49,7 +49,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_SuperVisionSystemReset
 		private static void StartCompute_attrIdx_DIAGTB_0_REFRESH2_Refr_SuperVisionSystemReset_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DIAGTB_0_PARAM17_SUPERVISIONRST, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -66,7 +66,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_TotalizerReset_1
 		private static void StartCompute_attrIdx_TOTTB_0_REFRESH1_Refr_TotalizerReset_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM17_TOTRST1, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -84,7 +84,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_TotalizerReset_2
 		private static void StartCompute_attrIdx_TOTTB_0_REFRESH2_Refr_TotalizerReset_2_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM22_TOTRST2, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -102,7 +102,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_TotAllReset
 		private static void StartCompute_attrIdx_TOTTB_0_REFRESH3_Refr_TotAllReset_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM23_TOTALLRST, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_TotAssign_1
 		private static void StartCompute_attrIdx_TOTTB_0_REFRESH4_Refr_TotAssign_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_TotAssign_2
 		private static void StartCompute_attrIdx_TOTTB_0_REFRESH5_Refr_TotAssign_2_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -157,7 +157,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_TotUnit_1
 		private static void StartCompute_attrIdx_TOTTB_0_REFRESH6_Refr_TotUnit_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM14_TOTUNIT1, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -174,7 +174,7 @@ namespace DeviceDriver.AttributeComputation
 		//../Source/Codings_Attr/At_Var.c@Refr_TotUnit_2
 		private static void StartCompute_attrIdx_TOTTB_0_REFRESH7_Refr_TotUnit_2_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.Online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
+			if (idx == eOnOfflineIdx.online && me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
 			{
 				CAttrValueEnum2 devValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM19_TOTUNIT2, idx);
 				CAttrValueEnum2 vt_cust2 = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
 				StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 				if (oldUnit != newUnit && oldUnit != 0)
 				{
-					if (idx == eOnOfflineIdx.Offline)
+					if (idx == eOnOfflineIdx.offline)
 					{
 						//do nothing if IAP is running
 						if (!me.m_DeviceInteraction.UpDownloadActive)

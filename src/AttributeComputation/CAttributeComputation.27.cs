@@ -33,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
             // or discarded. Only a change between two units touches the dependent values.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                if (idx == eOnOfflineIdx.Offline)
+                if (idx == eOnOfflineIdx.offline)
                 {
 
                     // No value is converted while an upload or download is active. The unit
@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
             // the dependent values alone.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                if (idx == eOnOfflineIdx.Offline)
+                if (idx == eOnOfflineIdx.offline)
                 {
 
                     if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -335,7 +335,7 @@ namespace DeviceDriver.AttributeComputation
             // Conversion runs only for a change between two nonzero units.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                if (idx == eOnOfflineIdx.Offline)
+                if (idx == eOnOfflineIdx.offline)
                 {
 
                     if (!me.m_DeviceInteraction.UpDownloadActive)

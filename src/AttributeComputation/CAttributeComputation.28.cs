@@ -81,8 +81,8 @@ namespace DeviceDriver.AttributeComputation
             // value as it is.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                // Any idx other than isOffline takes the online branch.
-                if (idx == global::Types.eOnOfflineIdx.isOffline)
+                // Any idx other than offline takes the online branch.
+                if (idx == global::Types.eOnOfflineIdx.offline)
                 {
                     // not for up download
                     if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0, idx, value, null);
                     }
                 }
-                else // (idx == global::Types.eOnOfflineIdx.isOnline)
+                else // (idx == global::Types.eOnOfflineIdx.online)
                 {
                     // In refresh mode 1 the cached values are kept here. In any other mode they
                     // are destroyed, so they are not shown under the new unit with figures from
@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
             // leaves all thirteen values untouched.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                if (idx == global::Types.eOnOfflineIdx.isOffline)
+                if (idx == global::Types.eOnOfflineIdx.offline)
                 {
                     // not for up download
                     if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -226,7 +226,7 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE, idx, value, null);
                     }
                 }
-                else // (idx == global::Types.eOnOfflineIdx.isOnline)
+                else // (idx == global::Types.eOnOfflineIdx.online)
                 {
                     // The parameters destroyed here are the same ones converted in the offline
                     // branch. Adding a parameter to one list without the other leaves it either
@@ -306,7 +306,7 @@ namespace DeviceDriver.AttributeComputation
             // previously stored non-zero unit differs from the new one.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                if (idx == global::Types.eOnOfflineIdx.isOffline)
+                if (idx == global::Types.eOnOfflineIdx.offline)
                 {
                     // not for up download
                     if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -327,7 +327,7 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0, idx, value, null);
                     }
                 }
-                else // (idx == global::Types.eOnOfflineIdx.isOnline)
+                else // (idx == global::Types.eOnOfflineIdx.online)
                 {
                     // Refresh mode 1 keeps the cached values. Other modes destroy them so they are
                     // not read in the wrong unit.

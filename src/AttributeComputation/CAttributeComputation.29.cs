@@ -37,7 +37,7 @@ namespace DeviceDriver.AttributeComputation
           {
             // Offline values exist only in the driver, so they are rewritten in the other unit.
             // Online values are dropped so that the next read fetches them from the device.
-            if (idx == eOnOfflineIdx.Offline)
+            if (idx == eOnOfflineIdx.offline)
             {
               // While an upload or download is active, the stored values are left untouched.
               if (me.m_DeviceInteraction.UpDownloadActive == false)
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
           // Equal values or a zero newUnit skip the conversion, the discard and the notification.
           if (newUnit != oldUnit  && newUnit != 0)
           {
-            if (idx == eOnOfflineIdx.Offline)
+            if (idx == eOnOfflineIdx.offline)
             {
               // Stored values stay untouched while an upload or download is active.
               if (me.m_DeviceInteraction.UpDownloadActive == false)
@@ -441,7 +441,7 @@ namespace DeviceDriver.AttributeComputation
           // non-zero.
           if (newUnit != oldUnit  && newUnit != 0)
           {
-            if (idx == eOnOfflineIdx.Offline)
+            if (idx == eOnOfflineIdx.offline)
             {
               // Stored values stay untouched while an upload or download is active.
               if (me.m_DeviceInteraction.UpDownloadActive == false)

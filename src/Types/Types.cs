@@ -5,12 +5,7 @@ namespace Types
     public enum eOnOfflineIdx
     {
         offline = 0,
-        Offline = 0,
-        isOffline = 0,
         online = 1,
-        Online = 1,
-        isOnline = 1,
-        OffLineIdx = 1,
     }
 
     /// <summary>
