@@ -59,13 +59,13 @@ public class ValueTests
         CAttrValueListValueBase list = new CAttrValueListValueBase(8);
         list.SetItem_Flags(2, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
         for (ushort i = 0; i < 8; i++)
-            Assert.Equal(i >= 2 && i <= 4 ? tListItemFlags.valid : tListItemFlags.NONE, list.GetItem_Flags(i));
+            Assert.Equal(i >= 2 && i <= 4 ? tListItemFlags.LIST_ITEM_AVAILABLE : tListItemFlags.NONE, list.GetItem_Flags(i));
 
         CAttrValueListValueBase copy = (CAttrValueListValueBase)list.Clone();
-        list.ResetItem_Flags(tListItemFlags.Obsolete);
+        list.ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
         for (ushort i = 0; i < 8; i++)
             Assert.Equal(tListItemFlags.NONE, list.GetItem_Flags(i));
-        Assert.Equal(tListItemFlags.valid, copy.GetItem_Flags(3));
+        Assert.Equal(tListItemFlags.LIST_ITEM_AVAILABLE, copy.GetItem_Flags(3));
     }
 
     [Fact]

@@ -201,10 +201,10 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_DTMObjects_0_MENU6_Menu_operationGroup1_cil_menu_items_attr(CAttributeComputation me, eAttributeIdx attr,eOnOfflineIdx idx)
         {
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
-			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 4, tListItemFlags.flItemsQualifiers);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
+			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
@@ -217,9 +217,9 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_DTMObjects_0_MENU8_Menu_totMenu1_cil_menu_items_attr(CAttributeComputation me, eAttributeIdx attr,eOnOfflineIdx idx)
         {
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
-			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
+			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
@@ -232,10 +232,10 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_DTMObjects_0_MENU21_Menu_operationGroup1_OFFLINE_cil_menu_items_attr(CAttributeComputation me, eAttributeIdx attr,eOnOfflineIdx idx)
         {
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
-			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 4, tListItemFlags.flItemsQualifiers);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
+			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
@@ -248,9 +248,9 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_DTMObjects_0_MENU23_Menu_totMenu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me, eAttributeIdx attr,eOnOfflineIdx idx)
         {
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.flItemsQualifiers);
-			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.flItemsQualifiers);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
+			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM15_TOTASSIGN1, idx)).value != 61440 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TOTTB_0_PARAM20_TOTASSIGN2, idx)).value != 61440 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }
@@ -263,10 +263,10 @@ namespace DeviceDriver.AttributeComputation
         /// <param name="idx">off/on flags idx</param>
         private static void StartCompute_attrIdx_DTMObjects_0_MENU33_DTM_Lock_MENU_cil_menu_items_attr(CAttributeComputation me, eAttributeIdx attr,eOnOfflineIdx idx)
         {
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.flItemsQualifiers);
-			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value != 61954 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.flItemsQualifiers);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 5, tListItemFlags.flItemsQualifiers);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
+			if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM15_HMISTATELOCKING, idx)).value != 61954 ) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
 			me.AttributeInformObservers(attr, idx);
         }

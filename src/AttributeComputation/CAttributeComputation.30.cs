@@ -120,43 +120,43 @@ namespace DeviceDriver.AttributeComputation
 			eOnOfflineIdx idx
 		)
 		{
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.Flag_IsLabelValid);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//set the flags for all permitted..
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			// Masks and item numbers must stay in step: mask 2 pairs with item 1, mask 4 with item
 			// 2, and so on up to mask 128 with item 7.
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
 			
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
 			
 			// Bit 7 is the highest bit tested, so list items above 7 never receive the flag here.
 			if ( (((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.Flag_IsLabelValid);				
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);				
 
 
 			//flag the value to be unsullied..
@@ -176,40 +176,40 @@ namespace DeviceDriver.AttributeComputation
 		  eOnOfflineIdx idx
 	   )
 		{
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.Flag_IsLabelValid);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//set the flags for all permitted..
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 
 			//flag the value to be unsullied..
@@ -230,40 +230,40 @@ namespace DeviceDriver.AttributeComputation
 		  eOnOfflineIdx idx
 	   )
 		{
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.Flag_IsLabelValid);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//set the flags for all permitted..
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//flag the value to be unsullied..
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -283,36 +283,36 @@ namespace DeviceDriver.AttributeComputation
 		  eOnOfflineIdx idx
 	   )
 		{
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.Flag_IsLabelValid);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//set the flags for all permitted..
 			if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 1) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 2) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 4) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 8) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 16) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 32) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(
 				 eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 64) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//flag the value to be unsullied..
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty);
@@ -332,40 +332,40 @@ namespace DeviceDriver.AttributeComputation
 		  eOnOfflineIdx idx
 	   )
 		{
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.Flag_IsLabelValid);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//set the flags for all permitted..
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 
 			//flag the value to be unsullied..
@@ -386,40 +386,40 @@ namespace DeviceDriver.AttributeComputation
 		  eOnOfflineIdx idx
 	   )
 		{
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.Flag_IsLabelValid);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			//set the flags for all permitted..
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 			if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.
 				DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.Flag_IsLabelValid);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
 
 
 			//flag the value to be unsullied..

@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
             {
 
                 {
@@ -26,29 +26,29 @@ namespace DeviceDriver.AttributeComputation
                     // with a direct cast, so a value of any type other than CAttrValueBitEnum1
                     // throws InvalidCastException rather than being skipped.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OOS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
                     // The list item index is written by hand rather than taken from the enum, so
                     // item 1 has to stay the MAN entry. If the list's items are reordered, the
                     // indices 0 through 7 in these calls must be changed to match.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_MAN)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
                     // The tests are independent ifs, not else-if, so any combination of modes can
                     // be suggested at once. For example, a permitted value with only the OOS and
                     // AUTO bits set marks items 0 and 2 and leaves the other six unmarked.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_AUTO)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CLOSED_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OPEN_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
                     // Item 7 is the highest index set here. Any item beyond it is cleared by the
                     // reset and never marked by this method.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_OUT)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
                 }
             }
             // The enumerations-changed flag is cleared only after all eight tests have run, so it
@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___discrete_input_block_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
             {
 
                 {
@@ -75,21 +75,21 @@ namespace DeviceDriver.AttributeComputation
                     // copied between methods, both the parameter index and the enum type must be
                     // swapped, because every condition names each of them separately.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OOS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_MAN)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_AUTO)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CLOSED_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OPEN_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_OUT)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
                 }
             }
             // Cleared after the eight tests so the flag never drops while the marks are half
@@ -106,28 +106,28 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___discrete_input_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
             {
 
                 {
                     // Item 0 is tied to the OOS bit by position only. The same hand-written index
                     // mapping as in the other lists applies here.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OOS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_MAN)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_AUTO)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CLOSED_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OPEN_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_OUT)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
                 }
             }
             // Flag clearing follows the tests for the same reason as in the target list.
@@ -142,26 +142,26 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___discrete_input_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
             {
 
                 {
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OOS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_MAN)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_AUTO)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CLOSED_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OPEN_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_input_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_OUT)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
                 }
             }
             // Cleared only after the list is fully rebuilt.
@@ -177,7 +177,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
             {
 
                 {
@@ -185,21 +185,21 @@ namespace DeviceDriver.AttributeComputation
                     // discrete input ones. The method names differ only in the block part, so
                     // check both names when editing.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OOS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_MAN)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_AUTO)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CLOSED_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OPEN_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_OUT)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
                 }
             }
             // Cleared after all eight tests, as in the other lists.
@@ -215,28 +215,28 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.LIST_ITEM_AVAILABLE);
             {
 
                 {
                     // The OOS bit maps to item 0 by hand-written index, matching every other list
                     // in this file.
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OOS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_MAN)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_AUTO)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_CLOSED_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_OPEN_PERM)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_CAS)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.LIST_ITEM_AVAILABLE);
                     if (((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue((eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED), (idx))).value & (1 << (int)tPermittedVals___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED.VALUE_REMOTE_OUT)) != 0))
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_FLAGS_SUGGESTED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.LIST_ITEM_AVAILABLE);
                 }
             }
             // The flag is removed only once every item has been tested.

@@ -18,7 +18,7 @@ namespace DeviceDriver.AttributeComputation
             , eAttributeIdx attr
             , eOnOfflineIdx  idx )
         {
-           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.attrListFlg_itemIsPresent);
+           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.LIST_ITEM_AVAILABLE);
 
            // Every item's present flag was cleared just before this check. After the eight tests
            // below, an item is present only if its bit is set in the current PERMITTED mask.
@@ -27,44 +27,44 @@ namespace DeviceDriver.AttributeComputation
            // and a mask of 0 leaves every item absent.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 1))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
 
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 2))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 4))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 8))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 16))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 32))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 64))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            // 128 is the highest bit tested. Higher bits in the mask have no effect here, and list
            // items beyond index 7 are never marked present by this method.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DISPLAYTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 128))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
 
@@ -86,49 +86,49 @@ namespace DeviceDriver.AttributeComputation
             , eAttributeIdx attr
             , eOnOfflineIdx  idx )
         {
-           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.attrListFlg_itemIsPresent);
+           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.LIST_ITEM_AVAILABLE);
 
            // Only bits set in the current diagnostic mask mark items, because the reset above
            // cleared every item first. For example, a mask of 3 marks items 0 and 1 and nothing
            // else.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 1))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 2))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 4))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 8))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 16))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 32))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 64))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 128))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
 
@@ -147,48 +147,48 @@ namespace DeviceDriver.AttributeComputation
             , eAttributeIdx attr
             , eOnOfflineIdx  idx )
         {
-           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.attrListFlg_itemIsPresent);
+           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.LIST_ITEM_AVAILABLE);
 
            // Bit k marks item k, and items whose bit is clear stay absent after the reset above. A
            // mask of 0 offers nothing.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 1))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 2))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 4))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 8))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 16))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 32))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 64))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 128))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
 
@@ -206,48 +206,48 @@ namespace DeviceDriver.AttributeComputation
             , eAttributeIdx attr
             , eOnOfflineIdx  idx )
         {
-           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.attrListFlg_itemIsPresent);
+           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.LIST_ITEM_AVAILABLE);
 
            // Bit k marks item k. The reset above means a bit that has been cleared on the device
            // removes its item from the list.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 1))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 2))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 4))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 8))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 16))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 32))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 64))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DIAGTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 128))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
 
@@ -265,49 +265,49 @@ namespace DeviceDriver.AttributeComputation
             , eAttributeIdx attr
             , eOnOfflineIdx  idx )
         {
-           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.attrListFlg_itemIsPresent);
+           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.LIST_ITEM_AVAILABLE);
 
            // Bit k of the totalizer mask marks item k. For example, 129 (1 + 128) marks items 0
            // and 7, and 0 leaves every item absent because of the reset above.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 1))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 2))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 4))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 8))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 16))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 32))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 64))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            // Bits above 128 are not tested, so at most items 0 to 7 are marked.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 128))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
 
@@ -325,47 +325,47 @@ namespace DeviceDriver.AttributeComputation
             , eAttributeIdx attr
             , eOnOfflineIdx  idx )
         {
-           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.attrListFlg_itemIsPresent);
+           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.LIST_ITEM_AVAILABLE);
 
            // Bit k marks item k, and items left unmarked stay absent after the reset above.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 1))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 2))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 4))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 8))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 16))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 32))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 64))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 128))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
 
@@ -383,48 +383,48 @@ namespace DeviceDriver.AttributeComputation
             , eAttributeIdx attr
             , eOnOfflineIdx  idx )
         {
-           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.attrListFlg_itemIsPresent);
+           ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).ResetItem_Flags( tListItemFlags.LIST_ITEM_AVAILABLE);
 
            // Bit k marks item k. Because of the reset above, a cleared bit removes its item from
            // the list.
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 1))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)0, (ushort)0, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 2))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)1, (ushort)1, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 4))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 8))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 16))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)4, (ushort)4, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 32))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)5, (ushort)5, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 64))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)6, (ushort)6, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
            if ( 0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_TOTTB_0_PARAM5_MODE_BLK3_PERMITTED, idx ))).value & 128))
            {
-                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.attrListFlg_itemIsPresent);
+                ((CAttrValueListValueBase)(me.AttributeGetValue( attr, idx ))).SetItem_Flags( (ushort)7, (ushort)7, tListItemFlags.LIST_ITEM_AVAILABLE);
            }
            
 

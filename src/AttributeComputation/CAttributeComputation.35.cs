@@ -608,9 +608,9 @@ namespace DeviceDriver.AttributeComputation
                     CAttrValueListValueBase tmpItemArray = (CAttrValueListValueBase)AttributeGetValue(i, eOnOfflineIdx.offline);
                     if (tmpItemArray.GetItemCount() != 0)
                     {
-                        tmpItemArray.SetItem_Flags(0, (ushort)(tmpItemArray.GetItemCount() - 1), tListItemFlags.valid);
+                        tmpItemArray.SetItem_Flags(0, (ushort)(tmpItemArray.GetItemCount() - 1), tListItemFlags.LIST_ITEM_AVAILABLE);
                         tmpItemArray = (CAttrValueListValueBase)AttributeGetValue(i, eOnOfflineIdx.online);
-                        tmpItemArray.SetItem_Flags(0, (ushort)(tmpItemArray.GetItemCount() - 1), tListItemFlags.valid);
+                        tmpItemArray.SetItem_Flags(0, (ushort)(tmpItemArray.GetItemCount() - 1), tListItemFlags.LIST_ITEM_AVAILABLE);
                     }
                 }
             }

@@ -68,20 +68,13 @@ namespace Types
     }
 
     /// <summary>
-    /// Flags of the items of a list value. All names mark an item as available.
+    /// Flags of the items of a list value.
     /// </summary>
     [System.Flags]
     public enum tListItemFlags
     {
         NONE = 0,
-        attrListFlg_itemIsPresent = 1,
-        Obsolete = 1,
         LIST_ITEM_AVAILABLE = 1,
-        lif_invisible = 1,
-        LIST_ITEM_FLAGS_SUGGESTED = 1,
-        Flag_IsLabelValid = 1,
-        flItemsQualifiers = 1,
-        valid = 1,
     }
 
     public enum eMethodExecStatus
