@@ -281,7 +281,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online) 
             {
-                if (me.m_DeviceInteraction.RefreshMode != 1)
+                if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                 {
                     CAttrValueEnum2 l_iDeviceAttr = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM35_SUPERVISIONSIMMEASVAR, idx);
                     CAttrValueEnum2 l_iShadowAttr = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -306,7 +306,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online) 
             {
-                if (me.m_DeviceInteraction.RefreshMode != 1)
+                if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                 {
                     CAttrValueEnum2 l_iDeviceAttr = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM14_SYSUNITVOLFLOW, idx);
                     CAttrValueEnum2 l_iShadowAttr = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -332,7 +332,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online) 
             {
-                if (me.m_DeviceInteraction.RefreshMode != 1)
+                if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                 {
                     CAttrValueEnum2 l_iDeviceAttr = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM16_SYSUNITFLOWSPEED, idx);
                     CAttrValueEnum2 l_iShadowAttr = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -360,7 +360,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online) 
             {
-                if (me.m_DeviceInteraction.RefreshMode != 1)
+                if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                 {
                     CAttrValueEnum2 l_iDeviceAttr = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_FLOWTBP92_0_PARAM19_SYSUNITNOMINALDIAMETER, idx);
                     CAttrValueEnum2 l_iShadowAttr = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -385,7 +385,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online) 
             {
-                if (me.m_DeviceInteraction.RefreshMode != 1)
+                if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                 {
                     CAttrValueUnsignedInteger2 l_iDeviceAttr = (CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM14_HMIACCESSCODE, idx);
                     CAttrValueUnsignedInteger2 l_iShadowAttr = (CAttrValueUnsignedInteger2)me.AttributeGetValue(attr, idx);
@@ -412,7 +412,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online) 
             {
-                if (me.m_DeviceInteraction.RefreshMode != 1)
+                if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                 {
                     CAttrValueUnsignedInteger2 l_iDeviceAttr = (CAttrValueUnsignedInteger2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DISPLAYTB_0_PARAM16_HMIPRIVATECODE, idx);
                     CAttrValueUnsignedInteger2 l_iShadowAttr = (CAttrValueUnsignedInteger2)me.AttributeGetValue(attr, idx);

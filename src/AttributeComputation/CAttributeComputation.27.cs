@@ -109,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
 
                     // Online, the values are discarded only when the refresh mode is not Unit. In
                     // Unit mode the cached values are kept as they are.
-                    if (me.m_DeviceInteraction.RefreshMode != tRefreshMode.Unit)
+                    if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                     {
                         // Destroy drops each cached value for this on/offline index so that it is
                         // read again. This is the online counterpart of the conversion list above
@@ -256,7 +256,7 @@ namespace DeviceDriver.AttributeComputation
 
                     // Online, the four transducer-dependent values are discarded unless the
                     // refresh mode is Unit.
-                    if (me.m_DeviceInteraction.RefreshMode != tRefreshMode.Unit)
+                    if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE,  idx ); 
 						me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE,  idx ); 
@@ -405,7 +405,7 @@ namespace DeviceDriver.AttributeComputation
 
                     // Online, the values are discarded unless the refresh mode is Unit. This list
                     // must match the offline conversion list.
-                    if (me.m_DeviceInteraction.RefreshMode != tRefreshMode.Unit)
+                    if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_1_PARAM8_OUT2_VALUE,  idx ); 
 						me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100,  idx ); 

@@ -110,7 +110,7 @@ namespace DeviceDriver.AttributeComputation
                     // In refresh mode 1 the cached values are kept here. In any other mode they
                     // are destroyed, so they are not shown under the new unit with figures from
                     // the old one.
-                    if (me.m_DeviceInteraction.RefreshMode != 1 /* RefreshModeType::removeStaleData*/)
+                    if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -231,7 +231,7 @@ namespace DeviceDriver.AttributeComputation
                     // The parameters destroyed here are the same ones converted in the offline
                     // branch. Adding a parameter to one list without the other leaves it either
                     // unconverted or stale.
-                    if (me.m_DeviceInteraction.RefreshMode != 1 /* RefreshModeType::removeStaleData*/)
+                    if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -331,7 +331,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // Refresh mode 1 keeps the cached values. Other modes destroy them so they are
                     // not read in the wrong unit.
-                    if (me.m_DeviceInteraction.RefreshMode != 1 /* RefreshModeType::removeStaleData*/)
+                    if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);

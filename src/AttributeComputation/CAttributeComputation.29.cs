@@ -151,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
             else
             {
               // In Optimal refresh mode the cached online values are kept as they are.
-              if (me.m_DeviceInteraction.RefreshMode != eParamMode.Optimal)
+              if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
               {
 
                 // Discarding the value makes it be read again from the device.
@@ -349,7 +349,7 @@ namespace DeviceDriver.AttributeComputation
             else
             {
               // Optimal refresh mode keeps the cached online values.
-              if (me.m_DeviceInteraction.RefreshMode != eParamMode.Optimal)
+              if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
               {
 
                 me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_output_block_0_PARAM7_PV2_VALUE, idx);
@@ -510,7 +510,7 @@ namespace DeviceDriver.AttributeComputation
             {
               // Optimal refresh mode keeps the cached online values. Any other mode drops them so
               // they are read again.
-              if (me.m_DeviceInteraction.RefreshMode != eParamMode.Optimal)
+              if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshDD)
               {
 
                 me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_output_block_0_PARAM9_OUT2_VALUE, idx);

@@ -9,16 +9,6 @@ namespace DeviceDriver.Types
         internal const int RefreshDD = 1;
     }
 
-    internal struct tRefreshMode
-    {
-        internal const int Unit = 1;
-    }
-
-    internal struct eParamMode
-    {
-        internal const int Optimal = 1;
-    }
-
     internal enum tPermittedVals___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED
     {
         VALUE_OOS = 0,
