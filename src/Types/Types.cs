@@ -1,5 +1,4 @@
 // Enumerations, interfaces and delegates of namespace Types that the driver code names.
-// Renamed synonyms are members of equal value, one line each.
 namespace Types
 {
     public enum eOnOfflineIdx
