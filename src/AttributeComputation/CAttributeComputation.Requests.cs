@@ -421,7 +421,7 @@ namespace DeviceDriver.AttributeComputation
                     attr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(TLOId, 14);
                     break;
                 case eTLOKind.ConnectTLO:
-                    attr = eAttributeIdx.noAttribute;   // ddbb issue
+                    attr = eAttributeIdx.noAttribute;
                     break;
                 default:
                     attr = eAttributeIdx.noAttribute;
@@ -478,7 +478,7 @@ namespace DeviceDriver.AttributeComputation
                     attr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(TLOId, 15);
                     break;
                 case eTLOKind.ConnectTLO:
-                    attr = eAttributeIdx.noAttribute;   // ddbb issue
+                    attr = eAttributeIdx.noAttribute;
                     break;
                 default:
                     attr = eAttributeIdx.noAttribute;
