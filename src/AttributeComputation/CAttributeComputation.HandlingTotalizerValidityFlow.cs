@@ -167,9 +167,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             if ((((global::DeviceDriver.Types.CAttrValueBitEnum2)(me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, idx))).value == 0))
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -180,9 +180,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM21_PROCPARALOWFLOWCUTONVAL_cil_validity_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             if ((((global::DeviceDriver.Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_FLOWTBP92_0_PARAM20_PROCPARAASSIGNLOWFLOW, idx))).value != 61440))
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             // As in the handling methods, the value is set first, then flag 4 is cleared, then
             // observers are told. The other validity methods keep this order too.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
@@ -195,9 +195,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM23_PROCPARALOWFLOWCUTHYST_cil_validity_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             if ((((global::DeviceDriver.Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_FLOWTBP92_0_PARAM20_PROCPARAASSIGNLOWFLOW, idx))).value != 61440))
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -209,9 +209,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM34_SENSSONICCABLELENGTH_cil_validity_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             if ((((global::DeviceDriver.Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_FLOWTBP92_0_PARAM33_SENSSONICPARASENSORCABLE, idx))).value == 62486))
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -223,9 +223,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_FLOWTBP92_0_PARAM36_SUPERVISIONSIMVAL_cil_validity_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, global::DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             if ((((global::DeviceDriver.Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_FLOWTBP92_0_PARAM35_SUPERVISIONSIMMEASVAR, idx))).value != 61440))
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -238,9 +238,9 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((global::DeviceDriver.Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM19_HMIASSIGNLINE, idx))).value == 61959
                 || ((global::DeviceDriver.Types.CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DISPLAYTB_0_PARAM19_HMIASSIGNLINE, idx))).value == 61964)
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(true));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else
-                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = ((System.Boolean)(false));
+                ((global::DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
         }
