@@ -46,11 +46,11 @@ namespace DeviceDriver.AttributeComputation
             for (eOnOfflineIdx i = eOnOfflineIdx.offline;
                 i <= eOnOfflineIdx.online; i++)
             {
-                // Every eAttributeIdx that can be queued must convert to an int below 5905, since
+                // Every eAttributeIdx that can be queued must convert to an int below last_Attribute, since
                 // it indexes this successor array directly.
                 AttributeComputeListQueue[(int)i] =
-                    new eAttributeIdx[5905];
-                for (int j = 0; j < 5905; j++)
+                    new eAttributeIdx[(int)eAttributeIdx.last_Attribute];
+                for (int j = 0; j < (int)eAttributeIdx.last_Attribute; j++)
                     AttributeComputeListQueue[(int)i][j] = eAttributeIdx.noAttribute;
                 AttributeComputeListStart[(int)i] = eAttributeIdx.noAttribute;
                 AttributeComputeListNext[(int)i] = eAttributeIdx.noAttribute;
@@ -141,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
             UInt32 ret = 0;
             for (eOnOfflineIdx eOfflineOnline = eOnOfflineIdx.offline; eOfflineOnline <= eOnOfflineIdx.online; eOfflineOnline++)
             {
-                for (int i_att = 0; i_att < 5905; i_att++)
+                for (int i_att = 0; i_att < (int)eAttributeIdx.last_Attribute; i_att++)
                 {
                     if (AttributeComputeListQueue[(int)eOfflineOnline][i_att] != eAttributeIdx.noAttribute)
                         ret++;

@@ -220,7 +220,7 @@ namespace DeviceDriver.AttributeComputation
                 log.Debug("SanityCheckAfterCopyDataset_Offline2Online");
             eOnOfflineIdx dataset = eOnOfflineIdx.online;
             // check all attributes for being computable online
-            for (eAttributeIdx attr = eAttributeIdx.first_Attribute; (int)attr < 5905; attr++)
+            for (eAttributeIdx attr = eAttributeIdx.first_Attribute; attr < eAttributeIdx.last_Attribute; attr++)
             {
                 if (false == IsComputable(attr, dataset))
                 {
@@ -601,7 +601,7 @@ namespace DeviceDriver.AttributeComputation
         internal unsafe void GetStatistics()
         {
             log.Debug("AttributeComputation Statistics ");
-            log.Debug("num Attributes:                " + 5905);
+            log.Debug("num Attributes:                " + (int)eAttributeIdx.last_Attribute);
             log.Debug("const Bytes/Attribute (netto): " + Attribute_const[0].getSizeNetto());
             log.Debug("per Instance Bytes/Attribute:  " + Attribute[0].getSizeNetto());
             log.Debug("+ 2 * size of ValueObjects");
